@@ -1,0 +1,9 @@
+namespace UnityEngine.ProBuilder.KdTree;
+
+public enum AddDuplicateBehavior
+{
+    Skip,
+    Error,
+    Update,
+    Collect
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.InputSystem;
+using UnityEngine.UI;
+
+namespace Renrafen.UI.Menus;
+
+public class KeybindsMenu : MonoBehaviour, IScrollHandler
+{
+    public Scrollbar scrollBar;
+    public InputActionMap actionMap;
+
+    private void OnDisable()
+    {
+        actionMap.asset.SaveBindingOverridesAsJson();
+    }
+    
+    // Used to scroll with actual scrolling motion further to add consistency
+    public virtual void OnScroll(UnityEngine.EventSystems.PointerEventData eventData)
+    {
+        scrollBar.value -= Input.mouseScrollDelta.y * 0.35f;
+    }
+
+    public void ResetAllKeybinds()
+    {
+        actionMap.RemoveAllBindingOverrides();
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using Unity.Mathematics;
+using UnityEngine.Splines;
+
+namespace UnityEngine.Splines.Interpolators;
+
+[StructLayout(LayoutKind.Explicit)]
+public struct SmoothStepFloat
+{
+    private static readonly IntPtr NativeMethodInfoPtr_Interpolate_Public_Virtual_Final_New_Single_Single_Single_Single_0;
+
+    static SmoothStepFloat()
+    {
+        Il2CppClassPointerStore<SmoothStepFloat>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Splines.dll", "UnityEngine.Splines.Interpolators", "SmoothStepFloat");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SmoothStepFloat>.NativeClassPtr);
+        NativeMethodInfoPtr_Interpolate_Public_Virtual_Final_New_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SmoothStepFloat>.NativeClassPtr, 100664149);
+    }
+}

@@ -1,0 +1,7 @@
+namespace UnityEngine.Splines;
+
+public enum SliceDirection
+{
+    Forward = 0,
+    Backward = 1
+}

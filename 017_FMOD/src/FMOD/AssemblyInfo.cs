@@ -1,0 +1,484 @@
+using System;
+
+namespace FMOD
+{
+	public enum CHANNELCONTROL_CALLBACK_TYPE
+	{
+		END = 0,
+		VIRTUALVOICE = 1,
+		SYNCPOINT = 2,
+		OCCLUSION = 3,
+		MAX = 4
+	}
+
+	public enum CHANNELCONTROL_TYPE
+	{
+		CHANNEL = 0,
+		CHANNELGROUP = 1,
+		MAX = 2
+	}
+
+	public enum CHANNELORDER
+	{
+		DEFAULT = 0,
+		WAVEFORMAT = 1,
+		PROTOOLS = 2,
+		ALLMONO = 3,
+		ALLSTEREO = 4,
+		ALSA = 5,
+		MAX = 6
+	}
+
+	public enum DEBUG_MODE
+	{
+		TTY = 0,
+		FILE = 1,
+		CALLBACK = 2
+	}
+
+	[Flags]
+	public enum DEBUG_FLAGS : uint
+	{
+		NONE = 0,
+		ERROR = 1,
+		WARNING = 2,
+		LOG = 4,
+		TYPE_MEMORY = 256,
+		TYPE_FILE = 512,
+		TYPE_CODEC = 1024,
+		TYPE_TRACE = 2048,
+		DISPLAY_TIMESTAMPS = 65536,
+		DISPLAY_LINENUMBERS = 131072,
+		DISPLAY_THREAD = 262144
+	}
+
+	[Flags]
+	public enum DRIVER_STATE : uint
+	{
+		CONNECTED = 1,
+		DEFAULT = 2
+	}
+
+	public enum DSPCONNECTION_TYPE
+	{
+		STANDARD = 0,
+		SIDECHAIN = 1,
+		SEND = 2,
+		SEND_SIDECHAIN = 3,
+		MAX = 4
+	}
+
+	public enum DSP_CALLBACK_TYPE
+	{
+		DATAPARAMETERRELEASE = 0,
+		MAX = 1
+	}
+
+	public enum DSP_CHANNELMIX_OUTPUT
+	{
+		DEFAULT = 0,
+		ALLMONO = 1,
+		ALLSTEREO = 2,
+		ALLQUAD = 3,
+		ALL5POINT1 = 4,
+		ALL7POINT1 = 5,
+		ALLLFE = 6,
+		ALL7POINT1POINT4 = 7
+	}
+
+	public enum DSP_CHORUS
+	{
+		MIX = 0,
+		RATE = 1,
+		DEPTH = 2
+	}
+
+	public enum DSP_COMPRESSOR
+	{
+		THRESHOLD = 0,
+		RATIO = 1,
+		ATTACK = 2,
+		RELEASE = 3,
+		GAINMAKEUP = 4,
+		USESIDECHAIN = 5,
+		LINKED = 6
+	}
+
+	public enum DSP_CONVOLUTION_REVERB
+	{
+		IR = 0,
+		WET = 1,
+		DRY = 2,
+		LINKED = 3
+	}
+
+	public enum DSP_DELAY
+	{
+		CH0 = 0,
+		CH1 = 1,
+		CH2 = 2,
+		CH3 = 3,
+		CH4 = 4,
+		CH5 = 5,
+		CH6 = 6,
+		CH7 = 7,
+		CH8 = 8,
+		CH9 = 9,
+		CH10 = 10,
+		CH11 = 11,
+		CH12 = 12,
+		CH13 = 13,
+		CH14 = 14,
+		CH15 = 15,
+		MAXDELAY = 16
+	}
+
+	public enum DSP_DISTORTION
+	{
+		LEVEL = 0
+	}
+
+	public enum DSP_ECHO
+	{
+		DELAY = 0,
+		FEEDBACK = 1,
+		DRYLEVEL = 2,
+		WETLEVEL = 3
+	}
+
+	public enum DSP_ENVELOPEFOLLOWER
+	{
+		ATTACK = 0,
+		RELEASE = 1,
+		ENVELOPE = 2,
+		USESIDECHAIN = 3
+	}
+
+	public enum DSP_FADER
+	{
+		GAIN = 0,
+		OVERALL_GAIN = 1
+	}
+
+	public enum DSP_FFT
+	{
+		WINDOWSIZE = 0,
+		WINDOWTYPE = 1,
+		SPECTRUMDATA = 2,
+		DOMINANT_FREQ = 3
+	}
+
+	public enum DSP_FFT_WINDOW
+	{
+		RECT = 0,
+		TRIANGLE = 1,
+		HAMMING = 2,
+		HANNING = 3,
+		BLACKMAN = 4,
+		BLACKMANHARRIS = 5
+	}
+
+	public enum DSP_FLANGE
+	{
+		MIX = 0,
+		DEPTH = 1,
+		RATE = 2
+	}
+
+	public enum DSP_HIGHPASS
+	{
+		CUTOFF = 0,
+		RESONANCE = 1
+	}
+
+	public enum DSP_HIGHPASS_SIMPLE
+	{
+		CUTOFF = 0
+	}
+
+	public enum DSP_ITECHO
+	{
+		WETDRYMIX = 0,
+		FEEDBACK = 1,
+		LEFTDELAY = 2,
+		RIGHTDELAY = 3,
+		PANDELAY = 4
+	}
+
+	public enum DSP_ITLOWPASS
+	{
+		CUTOFF = 0,
+		RESONANCE = 1
+	}
+
+	public enum DSP_LIMITER
+	{
+		RELEASETIME = 0,
+		CEILING = 1,
+		MAXIMIZERGAIN = 2,
+		MODE = 3
+	}
+
+	public enum DSP_LOUDNESS_METER
+	{
+		STATE = 0,
+		WEIGHTING = 1,
+		INFO = 2
+	}
+
+	public enum DSP_LOUDNESS_METER_STATE_TYPE
+	{
+		RESET_INTEGRATED = -3,
+		RESET_MAXPEAK = -2,
+		RESET_ALL = -1,
+		PAUSED = 0,
+		ANALYZING = 1
+	}
+
+	public enum DSP_LOWPASS
+	{
+		CUTOFF = 0,
+		RESONANCE = 1
+	}
+
+	public enum DSP_LOWPASS_SIMPLE
+	{
+		CUTOFF = 0
+	}
+
+	public enum DSP_MULTIBAND_EQ
+	{
+		A_FILTER = 0,
+		A_FREQUENCY = 1,
+		A_Q = 2,
+		A_GAIN = 3,
+		B_FILTER = 4,
+		B_FREQUENCY = 5,
+		B_Q = 6,
+		B_GAIN = 7,
+		C_FILTER = 8,
+		C_FREQUENCY = 9,
+		C_Q = 10,
+		C_GAIN = 11,
+		D_FILTER = 12,
+		D_FREQUENCY = 13,
+		D_Q = 14,
+		D_GAIN = 15,
+		E_FILTER = 16,
+		E_FREQUENCY = 17,
+		E_Q = 18,
+		E_GAIN = 19
+	}
+
+	public enum DSP_MULTIBAND_EQ_FILTER_TYPE
+	{
+		DISABLED = 0,
+		LOWPASS_12DB = 1,
+		LOWPASS_24DB = 2,
+		LOWPASS_48DB = 3,
+		HIGHPASS_12DB = 4,
+		HIGHPASS_24DB = 5,
+		HIGHPASS_48DB = 6,
+		LOWSHELF = 7,
+		HIGHSHELF = 8,
+		PEAKING = 9,
+		BANDPASS = 10,
+		NOTCH = 11,
+		ALLPASS = 12
+	}
+
+	public enum DSP_NORMALIZE
+	{
+		FADETIME = 0,
+		THRESHOLD = 1,
+		MAXAMP = 2
+	}
+
+	public enum DSP_OBJECTPAN
+	{
+		_3D_POSITION = 0,
+		_3D_ROLLOFF = 1,
+		_3D_MIN_DISTANCE = 2,
+		_3D_MAX_DISTANCE = 3,
+		_3D_EXTENT_MODE = 4,
+		_3D_SOUND_SIZE = 5,
+		_3D_MIN_EXTENT = 6,
+		OVERALL_GAIN = 7,
+		OUTPUTGAIN = 8,
+		ATTENUATION_RANGE = 9,
+		OVERRIDE_RANGE = 10
+	}
+
+	public enum DSP_OSCILLATOR
+	{
+		TYPE = 0,
+		RATE = 1
+	}
+
+	public enum DSP_PAN_2D_STEREO_MODE_TYPE
+	{
+		DISTRIBUTED = 0,
+		DISCRETE = 1
+	}
+
+	public enum DSP_PAN_3D_EXTENT_MODE_TYPE
+	{
+		AUTO = 0,
+		USER = 1,
+		OFF = 2
+	}
+
+	public enum DSP_PAN_3D_ROLLOFF_TYPE
+	{
+		LINEARSQUARED = 0,
+		LINEAR = 1,
+		INVERSE = 2,
+		INVERSETAPERED = 3,
+		CUSTOM = 4
+	}
+
+	public enum DSP_PAN_MODE_TYPE
+	{
+		MONO = 0,
+		STEREO = 1,
+		SURROUND = 2
+	}
+
+	public enum DSP_PAN_SURROUND_FLAGS
+	{
+		DEFAULT = 0,
+		ROTATION_NOT_BIASED = 1
+	}
+
+	public enum DSP_PARAMEQ
+	{
+		CENTER = 0,
+		BANDWIDTH = 1,
+		GAIN = 2
+	}
+
+	public enum DSP_PARAMETER_DATA_TYPE
+	{
+		DSP_PARAMETER_DATA_TYPE_USER = 0,
+		DSP_PARAMETER_DATA_TYPE_OVERALLGAIN = -1,
+		DSP_PARAMETER_DATA_TYPE_3DATTRIBUTES = -2,
+		DSP_PARAMETER_DATA_TYPE_SIDECHAIN = -3,
+		DSP_PARAMETER_DATA_TYPE_FFT = -4,
+		DSP_PARAMETER_DATA_TYPE_3DATTRIBUTES_MULTI = -5,
+		DSP_PARAMETER_DATA_TYPE_ATTENUATION_RANGE = -6
+	}
+
+	public enum DSP_PARAMETER_FLOAT_MAPPING_TYPE
+	{
+		DSP_PARAMETER_FLOAT_MAPPING_TYPE_LINEAR = 0,
+		DSP_PARAMETER_FLOAT_MAPPING_TYPE_AUTO = 1,
+		DSP_PARAMETER_FLOAT_MAPPING_TYPE_PIECEWISE_LINEAR = 2
+	}
+
+	public enum DSP_PARAMETER_TYPE
+	{
+		FLOAT = 0,
+		INT = 1,
+		BOOL = 2,
+		DATA = 3,
+		MAX = 4
+	}
+
+	public enum DSP_PITCHSHIFT
+	{
+		PITCH = 0,
+		FFTSIZE = 1,
+		OVERLAP = 2,
+		MAXCHANNELS = 3
+	}
+
+	public enum DSP_PROCESS_OPERATION
+	{
+		PROCESS_PERFORM = 0,
+		PROCESS_QUERY = 1
+	}
+
+	public enum DSP_RESAMPLER
+	{
+		DEFAULT = 0,
+		NOINTERP = 1,
+		LINEAR = 2,
+		CUBIC = 3,
+		SPLINE = 4,
+		MAX = 5
+	}
+
+	public enum DSP_RETURN
+	{
+		ID = 0,
+		INPUT_SPEAKER_MODE = 1
+	}
+
+	public enum DSP_SEND
+	{
+		RETURNID = 0,
+		LEVEL = 1
+	}
+
+	public enum DSP_SFXREVERB
+	{
+		DECAYTIME = 0,
+		EARLYDELAY = 1,
+		LATEDELAY = 2,
+		HFREFERENCE = 3,
+		HFDECAYRATIO = 4,
+		DIFFUSION = 5,
+		DENSITY = 6,
+		LOWSHELFFREQUENCY = 7,
+		LOWSHELFGAIN = 8,
+		HIGHCUT = 9,
+		EARLYLATEMIX = 10,
+		WETLEVEL = 11,
+		DRYLEVEL = 12
+	}
+
+	public enum DSP_THREE_EQ
+	{
+		LOWGAIN = 0,
+		MIDGAIN = 1,
+		HIGHGAIN = 2,
+		LOWCROSSOVER = 3,
+		HIGHCROSSOVER = 4,
+		CROSSOVERSLOPE = 5
+	}
+
+	public enum DSP_THREE_EQ_CROSSOVERSLOPE_TYPE
+	{
+		_12DB = 0,
+		_24DB = 1,
+		_48DB = 2
+	}
+
+	public enum DSP_TRANSCEIVER
+	{
+		TRANSMIT = 0,
+		GAIN = 1,
+		CHANNEL = 2,
+		TRANSMITSPEAKERMODE = 3
+	}
+
+	public enum DSP_TRANSCEIVER_SPEAKERMODE
+	{
+		AUTO = -1,
+		MONO = 0,
+		STEREO = 1,
+		SURROUND = 2
+	}
+
+	public enum DSP_TREMOLO
+	{
+		FREQUENCY = 0,
+		DEPTH = 1,
+		SHAPE = 2,
+		SKEW = 3,
+		DUTY = 4,
+		SQUARE = 5,
+		PHASE = 6,
+		SPREAD = 7
+	}
+}

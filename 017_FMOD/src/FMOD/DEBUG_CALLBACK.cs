@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace FMOD;
+
+public sealed class DEBUG_CALLBACK : Il2CppSystem.MulticastDelegate
+{
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
+
+    private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_RESULT_DEBUG_FLAGS_IntPtr_Int32_IntPtr_IntPtr_0;
+
+    private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_DEBUG_FLAGS_IntPtr_Int32_IntPtr_IntPtr_AsyncCallback_Object_0;
+
+    private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0;
+
+    static DEBUG_CALLBACK()
+    {
+        Il2CppClassPointerStore<DEBUG_CALLBACK>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMODUnity.dll", "FMOD", "DEBUG_CALLBACK");
+        NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DEBUG_CALLBACK>.NativeClassPtr, 100663311);
+        NativeMethodInfoPtr_Invoke_Public_Virtual_New_RESULT_DEBUG_FLAGS_IntPtr_Int32_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DEBUG_CALLBACK>.NativeClassPtr, 100663312);
+        NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_DEBUG_FLAGS_IntPtr_Int32_IntPtr_IntPtr_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DEBUG_CALLBACK>.NativeClassPtr, 100663313);
+        NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DEBUG_CALLBACK>.NativeClassPtr, 100663314);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe RESULT EndInvoke(Il2CppSystem.IAsyncResult result)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr value = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_RESULT_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
+        Il2CppException.RaiseExceptionIfNecessary(value);
+        return *(RESULT*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+
+    public DEBUG_CALLBACK(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public static implicit operator DEBUG_CALLBACK(Func<DEBUG_FLAGS, IntPtr, int, IntPtr, IntPtr, RESULT> d)
+    {
+        return DelegateSupport.ConvertDelegate<DEBUG_CALLBACK>(d);
+    }
+
+    public static DEBUG_CALLBACK operator +(DEBUG_CALLBACK a, DEBUG_CALLBACK b)
+    {
+        return Il2CppSystem.Delegate.Combine(a, b).Cast<DEBUG_CALLBACK>();
+    }
+
+    public static DEBUG_CALLBACK operator -(DEBUG_CALLBACK a, DEBUG_CALLBACK b)
+    {
+        return Il2CppSystem.Delegate.Remove(a, b)?.Cast<DEBUG_CALLBACK>();
+    }
+}
