@@ -91,6 +91,15 @@ public partial struct uint4
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_zero;
+
+	static uint4()
+	{
+		Il2CppClassPointerStore<uint4>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Mathematics.dll", "Unity.Mathematics", "uint4");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<uint4>.NativeClassPtr);
+		NativeFieldInfoPtr_zero = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<uint4>.NativeClassPtr, "zero");
+	}
+
 	public static unsafe uint4 zero
 	{
 		get

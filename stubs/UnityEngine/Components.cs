@@ -1,0 +1,422 @@
+// Stand-in for the Unity engine's built-in components and assets (audio, animation, particles, rendering,
+// physics, lights, cameras). They render, sound and simulate nothing: they keep what the scripts set on
+// them so that the example and the tests can read it back.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public partial class AudioClip : Object
+    {
+        public AudioClip(IntPtr pointer) : base(pointer) { }
+        public AudioClip() { }
+        public float length { get; set; } = 1f;
+    }
+
+    public partial class AudioSource : Behaviour
+    {
+        public AudioSource(IntPtr pointer) : base(pointer) { }
+        public AudioSource() { }
+
+        /// <summary>Every clip this source played, oldest first.</summary>
+        public readonly List<AudioClip> Played = new();
+
+        public AudioClip clip { get; set; }
+        public float pitch { get; set; } = 1f;
+        public float volume { get; set; } = 1f;
+        public bool loop { get; set; }
+        public bool playOnAwake { get; set; }
+        public bool isPlaying { get; private set; }
+        public Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
+
+        public void Play()
+        {
+            isPlaying = true;
+            Played.Add(clip);
+        }
+
+        public void Stop() => isPlaying = false;
+        public void Pause() => isPlaying = false;
+        public void PlayOneShot(AudioClip clip) => Played.Add(clip);
+        public void PlayOneShot(AudioClip clip, float volumeScale) => Played.Add(clip);
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
+    }
+
+    public partial class Animator : Behaviour
+    {
+        public Animator(IntPtr pointer) : base(pointer) { }
+        public Animator() { }
+
+        public readonly Dictionary<string, object> Parameters = new();
+        public readonly List<string> PlayedStates = new();
+
+        public float speed { get; set; } = 1f;
+        public void SetBool(string name, bool value) => Parameters[name] = value;
+        public bool GetBool(string name) => Parameters.TryGetValue(name, out object v) && (bool)v;
+        public void SetFloat(string name, float value) => Parameters[name] = value;
+        public void SetInteger(string name, int value) => Parameters[name] = value;
+        public void SetTrigger(string name) => Parameters[name] = true;
+        public void ResetTrigger(string name) => Parameters.Remove(name);
+        public void Play(string stateName) => PlayedStates.Add(stateName);
+        public void Play(string stateName, int layer) => PlayedStates.Add(stateName);
+        public void Play(string stateName, int layer, float normalizedTime) => PlayedStates.Add(stateName);
+    }
+
+    public partial class Animation : Behaviour
+    {
+        public Animation(IntPtr pointer) : base(pointer) { }
+        public Animation() { }
+        public int PlayCount { get; private set; }
+        public bool isPlaying => PlayCount > 0;
+        public bool Play() { PlayCount++; return true; }
+        public bool Play(string name) => Play();
+    }
+
+    public partial class ParticleSystem : Component
+    {
+        public ParticleSystem(IntPtr pointer) : base(pointer) { }
+        public ParticleSystem() { }
+
+        public bool isPlaying { get; private set; }
+        internal bool emissionEnabled = true;
+        public void Play() => isPlaying = true;
+        public void Play(bool withChildren) => isPlaying = true;
+        public void Stop() => isPlaying = false;
+        public void Stop(bool withChildren) => isPlaying = false;
+        public void Clear() { }
+        public void Emit(int count) { }
+        public EmissionModule emission => new EmissionModule(this);
+
+        public struct EmissionModule
+        {
+            readonly ParticleSystem system;
+            internal EmissionModule(ParticleSystem system) { this.system = system; }
+            public bool enabled { get => system.emissionEnabled; set => system.emissionEnabled = value; }
+        }
+    }
+
+    public partial class Material : Object
+    {
+        public Material(IntPtr pointer) : base(pointer) { }
+        public Material() { }
+        public Material(Material source) { name = source.name; foreach (var p in source.floats) floats[p.Key] = p.Value; }
+
+        readonly Dictionary<string, float> floats = new();
+        public Color color { get; set; } = Color.white;
+        public void SetFloat(string name, float value) => floats[name] = value;
+        public float GetFloat(string name) => floats.TryGetValue(name, out float v) ? v : 0f;
+        public bool HasProperty(string name) => floats.ContainsKey(name);
+        public void SetColor(string name, Color value) => color = value;
+        public void EnableKeyword(string keyword) { }
+        public void DisableKeyword(string keyword) { }
+    }
+
+    public partial class Shader : Object
+    {
+        public Shader(IntPtr pointer) : base(pointer) { }
+        public Shader() { }
+    }
+
+    public partial class Texture : Object
+    {
+        public Texture(IntPtr pointer) : base(pointer) { }
+        public Texture() { }
+    }
+
+    public partial class Texture2D : Texture
+    {
+        public Texture2D(IntPtr pointer) : base(pointer) { }
+        public Texture2D() { }
+    }
+
+    public partial class Sprite : Object
+    {
+        public Sprite(IntPtr pointer) : base(pointer) { }
+        public Sprite() { }
+    }
+
+    public partial class Font : Object
+    {
+        public Font(IntPtr pointer) : base(pointer) { }
+        public Font() { }
+    }
+
+    public partial class Mesh : Object
+    {
+        public Mesh(IntPtr pointer) : base(pointer) { }
+        public Mesh() { }
+
+        public Vector3[] vertices { get; set; } = Array.Empty<Vector3>();
+        public Vector2[] uv { get; set; } = Array.Empty<Vector2>();
+        public int[] triangles { get; set; } = Array.Empty<int>();
+        public int vertexCount => vertices.Length;
+
+        public void Clear()
+        {
+            vertices = Array.Empty<Vector3>();
+            uv = Array.Empty<Vector2>();
+            triangles = Array.Empty<int>();
+        }
+
+        public void SetVertices(List<Vector3> inVertices) => vertices = inVertices.ToArray();
+        public void SetUVs(int channel, List<Vector2> uvs) { if (channel == 0) uv = uvs.ToArray(); }
+        public void SetTriangles(int[] triangles, int submesh) => this.triangles = (int[])triangles.Clone();
+        public void SetTriangles(List<int> triangles, int submesh) => this.triangles = triangles.ToArray();
+        public void RecalculateNormals() { }
+        public void RecalculateBounds() { }
+    }
+
+    public partial class MeshFilter : Component
+    {
+        public MeshFilter(IntPtr pointer) : base(pointer) { }
+        public MeshFilter() { }
+
+        Mesh meshValue;
+        public Mesh mesh { get => meshValue ??= new Mesh { name = name }; set => meshValue = value; }
+        public Mesh sharedMesh { get => meshValue; set => meshValue = value; }
+    }
+
+    public partial class Renderer : Component
+    {
+        public Renderer(IntPtr pointer) : base(pointer) { }
+        public Renderer() { }
+
+        Material[] materialList = { new Material() };
+        public bool enabled { get; set; } = true;
+        public Material material { get => materialList.FirstOrDefault(); set => materialList = new[] { value }.Concat(materialList.Skip(1)).ToArray(); }
+        public Material sharedMaterial { get => material; set => material = value; }
+        public Material[] materials { get => (Material[])materialList.Clone(); set => materialList = (Material[])value.Clone(); }
+        public Material[] sharedMaterials { get => materials; set => materials = value; }
+    }
+
+    public partial class MeshRenderer : Renderer { public MeshRenderer(IntPtr pointer) : base(pointer) { } public MeshRenderer() { } }
+    public partial class SkinnedMeshRenderer : Renderer { public SkinnedMeshRenderer(IntPtr pointer) : base(pointer) { } public SkinnedMeshRenderer() { } }
+    public partial class ParticleSystemRenderer : Renderer { public ParticleSystemRenderer(IntPtr pointer) : base(pointer) { } public ParticleSystemRenderer() { } }
+    public partial class TrailRenderer : Renderer { public TrailRenderer(IntPtr pointer) : base(pointer) { } public TrailRenderer() { } }
+    public partial class LineRenderer : Renderer { public LineRenderer(IntPtr pointer) : base(pointer) { } public LineRenderer() { } }
+
+    public partial class Light : Behaviour
+    {
+        public Light(IntPtr pointer) : base(pointer) { }
+        public Light() { }
+        public float intensity { get; set; } = 1f;
+        public float range { get; set; } = 10f;
+        public Color color { get; set; } = Color.white;
+    }
+
+    public partial class Camera : Behaviour
+    {
+        public Camera(IntPtr pointer) : base(pointer) { }
+        public Camera() { }
+        public float fieldOfView { get; set; } = 60f;
+        public float nearClipPlane { get; set; } = 0.3f;
+        public float farClipPlane { get; set; } = 1000f;
+        public static Camera main => FindObjectsOfType<Camera>().FirstOrDefault(c => c.CompareTag("MainCamera")) ?? FindObjectOfType<Camera>();
+        public Ray ScreenPointToRay(Vector3 position) => new Ray(transform.position, transform.forward);
+        public Ray ViewportPointToRay(Vector3 position) => new Ray(transform.position, transform.forward);
+    }
+
+    public partial class Canvas : Behaviour
+    {
+        public Canvas(IntPtr pointer) : base(pointer) { }
+        public Canvas() { }
+    }
+
+    public partial class CanvasGroup : Behaviour
+    {
+        public CanvasGroup(IntPtr pointer) : base(pointer) { }
+        public CanvasGroup() { }
+        public float alpha { get; set; } = 1f;
+        public bool interactable { get; set; } = true;
+        public bool blocksRaycasts { get; set; } = true;
+    }
+
+    public partial class Collider : Component
+    {
+        public Collider(IntPtr pointer) : base(pointer) { }
+        public Collider() { }
+        public bool enabled { get; set; } = true;
+        public bool isTrigger { get; set; }
+        public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
+    }
+
+    public partial class BoxCollider : Collider { public BoxCollider(IntPtr pointer) : base(pointer) { } public BoxCollider() { } }
+    public partial class SphereCollider : Collider { public SphereCollider(IntPtr pointer) : base(pointer) { } public SphereCollider() { } }
+    public partial class CapsuleCollider : Collider { public CapsuleCollider(IntPtr pointer) : base(pointer) { } public CapsuleCollider() { } }
+    public partial class MeshCollider : Collider { public MeshCollider(IntPtr pointer) : base(pointer) { } public MeshCollider() { } }
+
+    public partial class CharacterController : Collider
+    {
+        public CharacterController(IntPtr pointer) : base(pointer) { }
+        public CharacterController() { }
+        public float height { get; set; } = 2f;
+        public float radius { get; set; } = 0.5f;
+        public Vector3 center { get; set; }
+        public Vector3 velocity { get; private set; }
+        public bool isGrounded { get; set; } = true;
+        public void Move(Vector3 motion) { transform.position += motion; velocity = Time.deltaTime > 0 ? motion / Time.deltaTime : Vector3.zero; }
+    }
+
+    public partial class Rigidbody : Component
+    {
+        public Rigidbody(IntPtr pointer) : base(pointer) { }
+        public Rigidbody() { }
+        public bool isKinematic { get; set; }
+        public bool useGravity { get; set; } = true;
+        public Vector3 velocity { get; set; }
+        public float mass { get; set; } = 1f;
+        public void AddForce(Vector3 force) => velocity += force / mass;
+        public void AddForce(Vector3 force, ForceMode mode) => AddForce(force);
+        public void AddExplosionForce(float force, Vector3 position, float radius) { }
+    }
+
+    public enum ForceMode { Force, Acceleration = 5, Impulse = 1, VelocityChange = 2 }
+
+    public partial class Joint : Component
+    {
+        public Joint(IntPtr pointer) : base(pointer) { }
+        public Joint() { }
+    }
+
+    public partial class CharacterJoint : Joint { public CharacterJoint(IntPtr pointer) : base(pointer) { } public CharacterJoint() { } }
+
+    public partial class Collider2D : Behaviour { public Collider2D(IntPtr pointer) : base(pointer) { } public Collider2D() { } }
+    public partial class CircleCollider2D : Collider2D { public CircleCollider2D(IntPtr pointer) : base(pointer) { } public CircleCollider2D() { } }
+
+    public partial class Collision : Il2CppSystem.Object
+    {
+        public Collision(IntPtr pointer) : base(pointer) { }
+        public Collision() { }
+        public GameObject gameObject { get; set; }
+        public Collider collider { get; set; }
+        public Transform transform => gameObject?.transform;
+    }
+
+    public partial class ControllerColliderHit : Il2CppSystem.Object
+    {
+        public ControllerColliderHit(IntPtr pointer) : base(pointer) { }
+        public ControllerColliderHit() { }
+        public GameObject gameObject { get; set; }
+        public Collider collider { get; set; }
+    }
+
+    public partial class OcclusionPortal : Component { public OcclusionPortal(IntPtr pointer) : base(pointer) { } public OcclusionPortal() { } }
+    public partial class AudioReverbZone : Behaviour { public AudioReverbZone(IntPtr pointer) : base(pointer) { } public AudioReverbZone() { } }
+
+    public partial struct Ray
+    {
+        public Vector3 origin { get; set; }
+        public Vector3 direction { get; set; }
+        public Ray(Vector3 origin, Vector3 direction) { this.origin = origin; this.direction = direction.normalized; }
+        public Vector3 GetPoint(float distance) => origin + direction * distance;
+    }
+
+    public partial struct RaycastHit
+    {
+        public Vector3 point { get; set; }
+        public Vector3 normal { get; set; }
+        public float distance { get; set; }
+        public Collider collider { get; set; }
+        public Transform transform => collider?.transform;
+    }
+
+    public static partial class Physics
+    {
+        /// <summary>The hits the next raycasts report (the stand-in has no physics scene: the host sets what a ray finds).</summary>
+        public static readonly Queue<RaycastHit> NextHits = new();
+
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
+        {
+            hitInfo = default;
+            if (NextHits.Count == 0) return false;
+            hitInfo = NextHits.Dequeue();
+            return hitInfo.distance <= maxDistance;
+        }
+
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance) =>
+            Raycast(origin, direction, out hitInfo, maxDistance, ~0);
+
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask) =>
+            Raycast(ray.origin, ray.direction, out hitInfo, maxDistance, layerMask);
+
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) =>
+            Raycast(ray.origin, ray.direction, out hitInfo, maxDistance, ~0);
+    }
+
+    public static class RenderSettings
+    {
+        public static Material skybox { get; set; }
+        public static float reflectionIntensity { get; set; } = 1f;
+        public static bool fog { get; set; }
+    }
+
+    public static class Resources
+    {
+        static readonly Dictionary<string, Object> assets = new();
+        static readonly List<Object> loaded = new();
+
+        /// <summary>Puts an asset where Resources.Load finds it (the stand-in has no asset database).</summary>
+        public static void Add(string path, Object asset)
+        {
+            assets[path] = asset;
+            loaded.Add(asset);
+        }
+
+        public static Object Load(string path) => assets.TryGetValue(path, out Object o) ? o : null;
+        public static T Load<T>(string path) where T : Object => Load(path) as T;
+        public static T[] FindObjectsOfTypeAll<T>() where T : Object =>
+            loaded.OfType<T>().Concat(EngineHost.AllComponents(true).OfType<T>()).Distinct().ToArray();
+    }
+
+    public static class Screen
+    {
+        public static int width { get; set; } = 1920;
+        public static int height { get; set; } = 1080;
+        public static bool fullScreen { get; set; } = true;
+    }
+
+    public static class QualitySettings
+    {
+        public static int vSyncCount { get; set; }
+    }
+
+    public abstract partial class PropertyAttribute : Attribute
+    {
+        readonly IntPtr pointer;
+
+        protected PropertyAttribute() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(IntPtr.Zero)) { }
+        protected PropertyAttribute(IntPtr pointer) { this.pointer = pointer; }
+
+        public static implicit operator Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase(PropertyAttribute attribute) =>
+            attribute == null ? null : new Il2CppSystem.Object(attribute.pointer);
+    }
+
+    [AttributeUsage(AttributeTargets.Field)] public sealed class SerializeField : Attribute { }
+    [AttributeUsage(AttributeTargets.Field)] public sealed class HideInInspector : Attribute { }
+    [AttributeUsage(AttributeTargets.Field)] public sealed class HeaderAttribute : Attribute { public HeaderAttribute(string header) { } }
+    [AttributeUsage(AttributeTargets.Field)] public sealed class TooltipAttribute : Attribute { public TooltipAttribute(string tooltip) { } }
+    [AttributeUsage(AttributeTargets.Field)] public sealed class RangeAttribute : Attribute { public RangeAttribute(float min, float max) { } }
+    [AttributeUsage(AttributeTargets.Field)] public sealed class SpaceAttribute : Attribute { public SpaceAttribute(float height) { } }
+    [AttributeUsage(AttributeTargets.Field)] public sealed class TextAreaAttribute : Attribute { public TextAreaAttribute() { } public TextAreaAttribute(int min, int max) { } }
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)] public sealed class RequireComponent : Attribute { public RequireComponent(Type type) { } }
+    [AttributeUsage(AttributeTargets.Class)] public sealed class CreateAssetMenuAttribute : Attribute { public string fileName { get; set; } public string menuName { get; set; } }
+    [AttributeUsage(AttributeTargets.Class)] public sealed class DisallowMultipleComponent : Attribute { }
+
+    public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
+    public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
+    public enum TextGeneratorType { Standard, FontEngine }
+    public enum KeyCode { None = 0, Space = 32, Escape = 27, Return = 13, Mouse0 = 323, Mouse1 = 324 }
+
+    /// <summary>The legacy input manager, fed by the keys the host presses.</summary>
+    public static class Input
+    {
+        public static bool anyKeyDown => EngineHost.AnyKeyPressedThisFrame;
+        public static bool anyKey => EngineHost.AnyKeyPressedThisFrame;
+        public static Vector2 mouseScrollDelta { get; set; }
+        public static bool GetMouseButton(int button) => EngineHost.IsKeyHeld("mouse" + button);
+        public static bool GetMouseButtonDown(int button) => EngineHost.WasKeyPressedThisFrame("mouse" + button);
+        public static bool GetKeyDown(KeyCode key) => EngineHost.WasKeyPressedThisFrame(key.ToString().ToLowerInvariant());
+        public static bool GetKey(KeyCode key) => EngineHost.IsKeyHeld(key.ToString().ToLowerInvariant());
+    }
+}
