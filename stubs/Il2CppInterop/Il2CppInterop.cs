@@ -230,7 +230,9 @@ namespace Il2CppInterop.Runtime
             IntPtr block = NewBlock(klass);
             Type type;
             lock (gate) classTypes.TryGetValue(klass, out type);
-            int size = type != null && type.IsValueType ? Math.Min(Marshal.SizeOf(type), DataSize) : 16;
+            int size = type != null && type.IsValueType
+                ? Math.Min((int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(type).Invoke(null, null), DataSize)
+                : 16;
             if (data != IntPtr.Zero)
                 Buffer.MemoryCopy((void*)data, (void*)(block + Header), DataSize, size);
             return block;

@@ -15,6 +15,8 @@ namespace Il2CppSystem
         public Object() : base(IL2CPP.NewBlock(IntPtr.Zero)) { }
 
         public unsafe T Unbox<T>() where T : unmanaged => *(T*)IL2CPP.il2cpp_object_unbox(Pointer);
+
+        public virtual bool Equals(Object obj) => obj is not null && obj.Pointer == Pointer;
     }
 
     public class ValueType : Object
@@ -52,6 +54,9 @@ namespace Il2CppSystem
     public class Nullable<T> : ValueType
     {
         public Nullable(IntPtr pointer) : base(pointer) { }
+        public Nullable(T value) : base(IL2CPP.NewBlock(IntPtr.Zero, true)) { Value = value; }
+
+        public T Value { get; }
     }
 
     public class Delegate : Object

@@ -54,6 +54,7 @@ namespace UnityEngine
             held.Clear();
             pressedThisFrame.Clear();
             queuedPresses.Clear();
+            KeyPressed = null;
             scenes.Clear();
             loading = null;
             ActiveScene = "";
@@ -395,6 +396,9 @@ namespace UnityEngine
             ReleaseKey(key);
         }
 
+        /// <summary>Raised for each key that goes down, at the start of the frame (the input packages listen to it).</summary>
+        public static event Action<string> KeyPressed;
+
         public static bool IsKeyHeld(string key) => held.Contains(key);
         public static bool WasKeyPressedThisFrame(string key) => pressedThisFrame.Contains(key);
         public static bool AnyKeyPressedThisFrame => pressedThisFrame.Count > 0;
@@ -463,6 +467,8 @@ namespace UnityEngine
             foreach (string key in queuedPresses)
                 if (held.Add(key)) pressedThisFrame.Add(key);
             queuedPresses.Clear();
+            foreach (string key in pressedThisFrame.ToList())
+                KeyPressed?.Invoke(key);
 
             List<Component> live = AllComponents(false).Where(Runs).ToList();
             foreach (Component c in live)

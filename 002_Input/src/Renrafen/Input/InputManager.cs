@@ -27,7 +27,7 @@ public class InputManager : MonoBehaviour
         if (INPUT == null)
         {
             INPUT = new();
-            INPUT.devices = InputSystem.devices;
+            INPUT.devices = new(InputSystem.devices);
             INPUT.Enable();
         }
     }

@@ -16,15 +16,13 @@ using UnityEngine.InputSystem.Controls;
 using UnityEngine.InputSystem.Users;
 using UnityEngine.SceneManagement;
 
-namespace Renrafen.Input
-{
     public partial class InputMaster : Il2CppSystem.Object
     {
         public sealed partial class UIActions : Il2CppSystem.ValueType
         {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(38)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 8663, RefRangeEnd = 8701, XrefRangeStart = 8663, XrefRangeEnd = 8701, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe UIActions(Renrafen.Input.InputMaster wrapper) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr))
+            public unsafe UIActions(InputMaster wrapper) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr))
             {
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.Il2CppObjectBaseToPtr(wrapper);
@@ -108,7 +106,7 @@ namespace Renrafen.Input
             }
 
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-            public static unsafe implicit operator UnityEngine.InputSystem.InputActionMap(Renrafen.Input.InputMaster.UIActions @set)
+            public static unsafe implicit operator UnityEngine.InputSystem.InputActionMap(InputMaster.UIActions @set)
             {
                 nint* args = stackalloc nint[1];
                 *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(@set));
@@ -119,7 +117,7 @@ namespace Renrafen.Input
 
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 478774, RefRangeEnd = 478775, XrefRangeStart = 478711, XrefRangeEnd = 478774, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe void AddCallbacks(Renrafen.Input.InputMaster.IUIActions instance)
+            public unsafe void AddCallbacks(InputMaster.IUIActions instance)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* args = stackalloc nint[1];
@@ -129,7 +127,7 @@ namespace Renrafen.Input
 
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 478841, RefRangeEnd = 478843, XrefRangeStart = 478775, XrefRangeEnd = 478841, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe void UnregisterCallbacks(Renrafen.Input.InputMaster.IUIActions instance)
+            public unsafe void UnregisterCallbacks(InputMaster.IUIActions instance)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* args = stackalloc nint[1];
@@ -139,7 +137,7 @@ namespace Renrafen.Input
 
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 478843, XrefRangeEnd = 478847, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe void RemoveCallbacks(Renrafen.Input.InputMaster.IUIActions instance)
+            public unsafe void RemoveCallbacks(InputMaster.IUIActions instance)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* args = stackalloc nint[1];
@@ -149,7 +147,7 @@ namespace Renrafen.Input
 
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 478847, XrefRangeEnd = 478865, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe void SetCallbacks(Renrafen.Input.InputMaster.IUIActions instance)
+            public unsafe void SetCallbacks(InputMaster.IUIActions instance)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint* args = stackalloc nint[1];
@@ -161,17 +159,17 @@ namespace Renrafen.Input
             {
             }
 
-            public UIActions() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr))
+            public UIActions() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr))
             {
             }
 
-            public unsafe Renrafen.Input.InputMaster m_Wrapper
+            public unsafe InputMaster m_Wrapper
             {
                 get
                 {
                     nint num = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Wrapper));
                     nint value = num;
-                    return (value == 0) ? null : Il2CppObjectPool.Get<Renrafen.Input.InputMaster>(value);
+                    return (value == 0) ? null : Il2CppObjectPool.Get<InputMaster>(value);
                 }
                 set
                 {
@@ -182,22 +180,22 @@ namespace Renrafen.Input
 
             static UIActions()
             {
-                Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Renrafen.Input.InputMaster>.NativeClassPtr, "UIActions");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr);
-                NativeFieldInfoPtr_m_Wrapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, "m_Wrapper");
-                NativeMethodInfoPtr__ctor_Public_Void_InputMaster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663349);
-                NativeMethodInfoPtr_get_Continue_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663350);
-                NativeMethodInfoPtr_get_Back_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663351);
-                NativeMethodInfoPtr_get_Pause_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663352);
-                NativeMethodInfoPtr_Get_Public_InputActionMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663353);
-                NativeMethodInfoPtr_Enable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663354);
-                NativeMethodInfoPtr_Disable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663355);
-                NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663356);
-                NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_UIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663357);
-                NativeMethodInfoPtr_AddCallbacks_Public_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663358);
-                NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663359);
-                NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663360);
-                NativeMethodInfoPtr_SetCallbacks_Public_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Renrafen.Input.InputMaster.UIActions>.NativeClassPtr, 100663361);
+                Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputMaster>.NativeClassPtr, "UIActions");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr);
+                NativeFieldInfoPtr_m_Wrapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, "m_Wrapper");
+                NativeMethodInfoPtr__ctor_Public_Void_InputMaster_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663349);
+                NativeMethodInfoPtr_get_Continue_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663350);
+                NativeMethodInfoPtr_get_Back_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663351);
+                NativeMethodInfoPtr_get_Pause_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663352);
+                NativeMethodInfoPtr_Get_Public_InputActionMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663353);
+                NativeMethodInfoPtr_Enable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663354);
+                NativeMethodInfoPtr_Disable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663355);
+                NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663356);
+                NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_UIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663357);
+                NativeMethodInfoPtr_AddCallbacks_Public_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663358);
+                NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663359);
+                NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663360);
+                NativeMethodInfoPtr_SetCallbacks_Public_Void_IUIActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMaster.UIActions>.NativeClassPtr, 100663361);
             }
         }
 
@@ -246,4 +244,3 @@ namespace Renrafen.Input
             private static readonly nint NativeMethodInfoPtr_OnBurp_Public_Abstract_Virtual_New_Void_CallbackContext_0;
         }
     }
-}
