@@ -10,6 +10,75 @@ public abstract partial class X86 : Il2CppSystem.Object
 {
     public abstract partial class Avx : Il2CppSystem.Object
     {
+        #region Fields
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsAvxSupported_Public_Static_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_zeroall_Public_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_zeroupper_Public_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_broadcast_ss_Public_Static_v256_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_broadcast_ss_Public_Static_v128_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_broadcast_sd_Public_Static_v256_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_broadcast_ps_Public_Static_v256_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_broadcast_pd_Public_Static_v256_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_load_ps_Public_Static_v256_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_load_pd_Public_Static_v256_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_loadu_pd_Public_Static_v256_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_loadu_ps_Public_Static_v256_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_load_si256_Public_Static_v256_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_loadu_si256_Public_Static_v256_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_loadu2_m128_Public_Static_v256_ptr_Void_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_loadu2_m128d_Public_Static_v256_ptr_Void_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_loadu2_m128i_Public_Static_v256_ptr_Void_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_lddqu_si256_Public_Static_v256_ptr_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_setzero_pd_Public_Static_v256_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_setzero_ps_Public_Static_v256_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_setzero_si256_Public_Static_v256_0;
+        private static readonly IntPtr NativeMethodInfoPtr_undefined_ps_Public_Static_v128_0;
+        private static readonly IntPtr NativeMethodInfoPtr_undefined_pd_Public_Static_v128_0;
+        private static readonly IntPtr NativeMethodInfoPtr_undefined_si128_Public_Static_v128_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_undefined_ps_Public_Static_v256_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_undefined_pd_Public_Static_v256_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mm256_undefined_si256_Public_Static_v256_0;
+
+        #endregion
+
+        #region Static Constructor
+
+        static Avx()
+        {
+            Il2CppClassPointerStore<Avx>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<X86>.NativeClassPtr, "Avx");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Avx>.NativeClassPtr);
+            NativeMethodInfoPtr_get_IsAvxSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666215);
+            NativeMethodInfoPtr_mm256_zeroall_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666216);
+            NativeMethodInfoPtr_mm256_zeroupper_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666217);
+            NativeMethodInfoPtr_mm256_broadcast_ss_Public_Static_v256_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666218);
+            NativeMethodInfoPtr_broadcast_ss_Public_Static_v128_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666219);
+            NativeMethodInfoPtr_mm256_broadcast_sd_Public_Static_v256_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666220);
+            NativeMethodInfoPtr_mm256_broadcast_ps_Public_Static_v256_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666221);
+            NativeMethodInfoPtr_mm256_broadcast_pd_Public_Static_v256_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666222);
+            NativeMethodInfoPtr_mm256_load_ps_Public_Static_v256_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666223);
+            NativeMethodInfoPtr_mm256_load_pd_Public_Static_v256_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666224);
+            NativeMethodInfoPtr_mm256_loadu_pd_Public_Static_v256_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666225);
+            NativeMethodInfoPtr_mm256_loadu_ps_Public_Static_v256_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666226);
+            NativeMethodInfoPtr_mm256_load_si256_Public_Static_v256_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666227);
+            NativeMethodInfoPtr_mm256_loadu_si256_Public_Static_v256_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666228);
+            NativeMethodInfoPtr_mm256_loadu2_m128_Public_Static_v256_ptr_Void_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666229);
+            NativeMethodInfoPtr_mm256_loadu2_m128d_Public_Static_v256_ptr_Void_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666230);
+            NativeMethodInfoPtr_mm256_loadu2_m128i_Public_Static_v256_ptr_Void_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666231);
+            NativeMethodInfoPtr_mm256_lddqu_si256_Public_Static_v256_ptr_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666232);
+            NativeMethodInfoPtr_mm256_setzero_pd_Public_Static_v256_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666233);
+            NativeMethodInfoPtr_mm256_setzero_ps_Public_Static_v256_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666234);
+            NativeMethodInfoPtr_mm256_setzero_si256_Public_Static_v256_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666235);
+            NativeMethodInfoPtr_undefined_ps_Public_Static_v128_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666236);
+            NativeMethodInfoPtr_undefined_pd_Public_Static_v128_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666237);
+            NativeMethodInfoPtr_undefined_si128_Public_Static_v128_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666238);
+            NativeMethodInfoPtr_mm256_undefined_ps_Public_Static_v256_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666239);
+            NativeMethodInfoPtr_mm256_undefined_pd_Public_Static_v256_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666240);
+            NativeMethodInfoPtr_mm256_undefined_si256_Public_Static_v256_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Avx>.NativeClassPtr, 100666241);
+        }
+
+        #endregion
+
         #region Properties
 
 
