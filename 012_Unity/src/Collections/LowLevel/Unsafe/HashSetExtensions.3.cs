@@ -21,7 +21,7 @@ public static partial class HashSetExtensions
 		System.IntPtr* ptr = stackalloc System.IntPtr[2];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)container));
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)other));
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_byref_UnsafeHashSet_1_T_NativeParallelHashSet_1_ReadOnly_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_byref_UnsafeHashSet_1_T_ReadOnly_T_2<T>.Pointer, System.IntPtr.Zero, (void**)ptr, ref val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -69,7 +69,7 @@ public static partial class HashSetExtensions
 		System.IntPtr* ptr = stackalloc System.IntPtr[2];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)container));
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)other));
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_byref_UnsafeHashSet_1_T_UnsafeParallelHashSet_1_ReadOnly_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_byref_UnsafeHashSet_1_T_ReadOnly_T_3<T>.Pointer, System.IntPtr.Zero, (void**)ptr, ref val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -81,7 +81,7 @@ public static partial class HashSetExtensions
 		System.IntPtr* ptr = stackalloc System.IntPtr[2];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)container));
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)other));
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_byref_UnsafeHashSet_1_T_UnsafeParallelHashSet_1_ReadOnly_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_byref_UnsafeHashSet_1_T_ReadOnly_T_3<T>.Pointer, System.IntPtr.Zero, (void**)ptr, ref val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -93,7 +93,7 @@ public static partial class HashSetExtensions
 		System.IntPtr* ptr = stackalloc System.IntPtr[2];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)container));
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)other));
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_byref_UnsafeHashSet_1_T_UnsafeParallelHashSet_1_ReadOnly_0<T>.Pointer, System.IntPtr.Zero, (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_byref_UnsafeHashSet_1_T_ReadOnly_T_3<T>.Pointer, System.IntPtr.Zero, (void**)ptr, ref val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -171,7 +171,7 @@ public static partial class HashSetExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
+	public static unsafe void ExceptWith<T>(this UnsafeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
 	{
 		System.IntPtr val = default(System.IntPtr);
 		System.IntPtr* ptr = stackalloc System.IntPtr[2];
@@ -183,7 +183,7 @@ public static partial class HashSetExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
+	public static unsafe void IntersectWith<T>(this UnsafeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
 	{
 		System.IntPtr val = default(System.IntPtr);
 		System.IntPtr* ptr = stackalloc System.IntPtr[2];
@@ -195,7 +195,7 @@ public static partial class HashSetExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
+	public static unsafe void UnionWith<T>(this UnsafeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
 	{
 		System.IntPtr val = default(System.IntPtr);
 		System.IntPtr* ptr = stackalloc System.IntPtr[2];
@@ -207,7 +207,7 @@ public static partial class HashSetExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
+	public static unsafe void ExceptWith<T>(this UnsafeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
 	{
 		System.IntPtr val = default(System.IntPtr);
 		System.IntPtr* ptr = stackalloc System.IntPtr[2];
@@ -219,7 +219,7 @@ public static partial class HashSetExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
+	public static unsafe void IntersectWith<T>(this UnsafeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
 	{
 		System.IntPtr val = default(System.IntPtr);
 		System.IntPtr* ptr = stackalloc System.IntPtr[2];
@@ -231,7 +231,7 @@ public static partial class HashSetExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
+	public static unsafe void UnionWith<T>(this UnsafeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
 	{
 		System.IntPtr val = default(System.IntPtr);
 		System.IntPtr* ptr = stackalloc System.IntPtr[2];

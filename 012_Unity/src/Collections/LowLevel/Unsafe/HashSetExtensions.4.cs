@@ -18,7 +18,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeHashSet<T> other) where T : new()
+        public static unsafe void IntersectWith<T>(this UnsafeParallelHashSet<T> container, UnsafeHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -39,7 +39,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeHashSet<T> other) where T : new()
+        public static unsafe void UnionWith<T>(this UnsafeParallelHashSet<T> container, UnsafeHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -60,13 +60,13 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeHashSet<T>.ReadOnly other) where T : new()
+        public static unsafe void ExceptWith<T>(this UnsafeParallelHashSet<T> container, UnsafeHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
             args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_UnsafeHashSet_1_ReadOnly_T_0<T>.Pointer, 0, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_ReadOnly_T_1<T>.Pointer, 0, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -81,13 +81,13 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeHashSet<T>.ReadOnly other) where T : new()
+        public static unsafe void IntersectWith<T>(this UnsafeParallelHashSet<T> container, UnsafeHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
             args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_UnsafeHashSet_1_ReadOnly_T_0<T>.Pointer, 0, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_ReadOnly_T_1<T>.Pointer, 0, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -102,13 +102,13 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeHashSet<T>.ReadOnly other) where T : new()
+        public static unsafe void UnionWith<T>(this UnsafeParallelHashSet<T> container, UnsafeHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
             args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_UnsafeHashSet_1_ReadOnly_T_0<T>.Pointer, 0, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_ReadOnly_T_1<T>.Pointer, 0, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -123,7 +123,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
+        public static unsafe void ExceptWith<T>(this UnsafeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -144,7 +144,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
+        public static unsafe void IntersectWith<T>(this UnsafeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -165,7 +165,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
+        public static unsafe void UnionWith<T>(this UnsafeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -186,13 +186,13 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
+        public static unsafe void ExceptWith<T>(this UnsafeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
             args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_NativeParallelHashSet_1_ReadOnly_T_0<T>.Pointer, 0, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_ReadOnly_T_2<T>.Pointer, 0, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -207,13 +207,13 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
+        public static unsafe void IntersectWith<T>(this UnsafeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
             args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_NativeParallelHashSet_1_ReadOnly_T_0<T>.Pointer, 0, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_ReadOnly_T_2<T>.Pointer, 0, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -228,13 +228,13 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
+        public static unsafe void UnionWith<T>(this UnsafeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
             args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_NativeParallelHashSet_1_ReadOnly_T_0<T>.Pointer, 0, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_ReadOnly_T_2<T>.Pointer, 0, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -249,7 +249,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T> other) where T : new()
+        public static unsafe void ExceptWith<T>(this UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -270,7 +270,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T> other) where T : new()
+        public static unsafe void IntersectWith<T>(this UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -291,7 +291,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T> other) where T : new()
+        public static unsafe void UnionWith<T>(this UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -312,13 +312,13 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T>.ReadOnly other) where T : new()
+        public static unsafe void ExceptWith<T>(this UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
             args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_UnsafeParallelHashSet_1_ReadOnly_T_0<T>.Pointer, 0, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_ReadOnly_T_3<T>.Pointer, 0, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -333,13 +333,13 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T>.ReadOnly other) where T : new()
+        public static unsafe void IntersectWith<T>(this UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
             args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_UnsafeParallelHashSet_1_ReadOnly_T_0<T>.Pointer, 0, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_ReadOnly_T_3<T>.Pointer, 0, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -354,13 +354,13 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T>.ReadOnly other) where T : new()
+        public static unsafe void UnionWith<T>(this UnsafeParallelHashSet<T> container, UnsafeParallelHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
             args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_UnsafeParallelHashSet_1_ReadOnly_T_0<T>.Pointer, 0, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_byref_UnsafeParallelHashSet_1_T_ReadOnly_T_3<T>.Pointer, 0, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -375,7 +375,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, NativeList<T> other) where T : new()
+        public static unsafe void ExceptWith<T>(this UnsafeParallelHashSet<T> container, NativeList<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -396,7 +396,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, NativeList<T> other) where T : new()
+        public static unsafe void IntersectWith<T>(this UnsafeParallelHashSet<T> container, NativeList<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -417,7 +417,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         /// </remarks>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public static unsafe void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, NativeList<T> other) where T : new()
+        public static unsafe void UnionWith<T>(this UnsafeParallelHashSet<T> container, NativeList<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];

@@ -11,7 +11,7 @@ public static partial class HashSetExtensions
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeList<T> other) where T : new()
+	public static unsafe void ExceptWith<T>(this UnsafeParallelHashSet<T> container, UnsafeList<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* arguments = stackalloc nint[2];
@@ -23,7 +23,7 @@ public static partial class HashSetExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeList<T> other) where T : new()
+	public static unsafe void IntersectWith<T>(this UnsafeParallelHashSet<T> container, UnsafeList<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* arguments = stackalloc nint[2];
@@ -35,7 +35,7 @@ public static partial class HashSetExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public static unsafe void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeList<T> other) where T : new()
+	public static unsafe void UnionWith<T>(this UnsafeParallelHashSet<T> container, UnsafeList<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* arguments = stackalloc nint[2];

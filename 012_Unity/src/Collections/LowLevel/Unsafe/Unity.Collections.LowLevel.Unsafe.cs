@@ -8,7 +8,7 @@ namespace Unity.Collections.LowLevel.Unsafe
     {
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
+        public unsafe static void ExceptWith<T>(this UnsafeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -20,7 +20,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
+        public unsafe static void IntersectWith<T>(this UnsafeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -32,7 +32,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
+        public unsafe static void UnionWith<T>(this UnsafeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -44,7 +44,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
+        public unsafe static void ExceptWith<T>(this UnsafeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -56,7 +56,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
+        public unsafe static void IntersectWith<T>(this UnsafeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -68,7 +68,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
+        public unsafe static void UnionWith<T>(this UnsafeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -80,7 +80,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
+        public unsafe static void ExceptWith<T>(this UnsafeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -92,7 +92,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
+        public unsafe static void IntersectWith<T>(this UnsafeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -104,7 +104,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
+        public unsafe static void UnionWith<T>(this UnsafeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -116,7 +116,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, NativeArray<T> other) where T : new()
+        public unsafe static void ExceptWith<T>(this UnsafeParallelHashSet<T> container, NativeArray<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -128,7 +128,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, NativeArray<T> other) where T : new()
+        public unsafe static void IntersectWith<T>(this UnsafeParallelHashSet<T> container, NativeArray<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -140,7 +140,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, NativeArray<T> other) where T : new()
+        public unsafe static void UnionWith<T>(this UnsafeParallelHashSet<T> container, NativeArray<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -152,7 +152,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
+        public unsafe static void ExceptWith<T>(this UnsafeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -164,7 +164,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
+        public unsafe static void IntersectWith<T>(this UnsafeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -176,7 +176,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
+        public unsafe static void UnionWith<T>(this UnsafeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -188,7 +188,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
+        public unsafe static void ExceptWith<T>(this UnsafeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -200,7 +200,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void IntersectWith<T>(this ref UnsafeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
+        public unsafe static void IntersectWith<T>(this UnsafeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -212,7 +212,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void UnionWith<T>(this ref UnsafeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
+        public unsafe static void UnionWith<T>(this UnsafeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];
@@ -224,7 +224,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe static void ExceptWith<T>(this ref UnsafeParallelHashSet<T> container, UnsafeHashSet<T> other) where T : new()
+        public unsafe static void ExceptWith<T>(this UnsafeParallelHashSet<T> container, UnsafeHashSet<T> other) where T : new()
         {
             nint exception = default;
             nint* args = stackalloc nint[2];

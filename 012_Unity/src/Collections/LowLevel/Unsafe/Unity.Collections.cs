@@ -57,12 +57,12 @@ namespace Unity.Collections.LowLevel.Unsafe
         {
         }
 
-        public unsafe Unity.Collections.LowLevel.Unsafe.HashMapHelper<T> Data
+        public unsafe Unity.Collections.HashMapHelper<T> Data
         {
             get
             {
                 System.IntPtr arg0ptr = (System.IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
-                return new Unity.Collections.LowLevel.Unsafe.HashMapHelper<T>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.LowLevel.Unsafe.HashMapHelper<T>>.NativeClassPtr, arg0ptr));
+                return new Unity.Collections.HashMapHelper<T>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Unity.Collections.HashMapHelper<T>>.NativeClassPtr, arg0ptr));
             }
         }
     }
