@@ -64,6 +64,38 @@ namespace Unity.Burst.Intrinsics
 
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+            static Neon()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Arm>.NativeClassPtr, "Neon");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr);
+                NativeMethodInfoPtr_get_IsNeonSupported_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666189);
+                NativeMethodInfoPtr_get_IsNeonArmv82FeaturesSupported_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666190);
+                NativeMethodInfoPtr_get_IsNeonCryptoSupported_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666191);
+                NativeMethodInfoPtr_get_IsNeonDotProdSupported_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666192);
+                NativeMethodInfoPtr_get_IsNeonRDMASupported_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666193);
+                NativeMethodInfoPtr_vld1_s8_Public_Static_v64_ptr_SByte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666194);
+                NativeMethodInfoPtr_vld1q_s8_Public_Static_v128_ptr_SByte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666195);
+                NativeMethodInfoPtr_vld1_s16_Public_Static_v64_ptr_Int16_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666196);
+                NativeMethodInfoPtr_vld1q_s16_Public_Static_v128_ptr_Int16_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666197);
+                NativeMethodInfoPtr_vld1_s32_Public_Static_v64_ptr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666198);
+                NativeMethodInfoPtr_vld1q_s32_Public_Static_v128_ptr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666199);
+                NativeMethodInfoPtr_vld1_s64_Public_Static_v64_ptr_Int64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666200);
+                NativeMethodInfoPtr_vld1q_s64_Public_Static_v128_ptr_Int64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666201);
+                NativeMethodInfoPtr_vld1_u8_Public_Static_v64_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666202);
+                NativeMethodInfoPtr_vld1q_u8_Public_Static_v128_ptr_Byte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666203);
+                NativeMethodInfoPtr_vld1_u16_Public_Static_v64_ptr_UInt16_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666204);
+                NativeMethodInfoPtr_vld1q_u16_Public_Static_v128_ptr_UInt16_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666205);
+                NativeMethodInfoPtr_vld1_u32_Public_Static_v64_ptr_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666206);
+                NativeMethodInfoPtr_vld1q_u32_Public_Static_v128_ptr_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666207);
+                NativeMethodInfoPtr_vld1_u64_Public_Static_v64_ptr_UInt64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666208);
+                NativeMethodInfoPtr_vld1q_u64_Public_Static_v128_ptr_UInt64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666209);
+                NativeMethodInfoPtr_vld1_f32_Public_Static_v64_ptr_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666210);
+                NativeMethodInfoPtr_vld1q_f32_Public_Static_v128_ptr_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666211);
+                NativeMethodInfoPtr_vld1_f64_Public_Static_v64_ptr_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666212);
+                NativeMethodInfoPtr_vld1q_f64_Public_Static_v128_ptr_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666213);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Neon>.NativeClassPtr, 100666214);
+            }
+
             /// <summary>
             /// This asks the native runtime on every read, because nothing is cached here. Callers
             /// that test it inside a loop pay one native invoke per iteration.

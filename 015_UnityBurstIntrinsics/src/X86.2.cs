@@ -36,6 +36,7 @@ namespace Unity.Burst.Intrinsics
 				Il2CppException.RaiseExceptionIfNecessary(il2cppException);
 				return *(v128*)IL2CPP.il2cpp_object_unbox(il2cppMethodReturn);
 			}
+
 			private static readonly IntPtr NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0;
 			private static readonly IntPtr NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0;
 			private static readonly IntPtr NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0;
@@ -128,6 +129,7 @@ namespace Unity.Burst.Intrinsics
 			private static readonly IntPtr NativeMethodInfoPtr_storeu_si16_Public_Static_Void_ptr_Void_v128_0;
 			private static readonly IntPtr NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0;
 			private static readonly IntPtr NativeMethodInfoPtr_storeu_si64_Public_Static_Void_ptr_Void_v128_0;
+
 			static Sse()
 			{
 				Il2CppClassPointerStore<X86.Sse>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<X86>.NativeClassPtr, "Sse");
