@@ -155,6 +155,42 @@ public partial class FoldoutGroupAttribute : PropertyAttribute
     {
     }
 
+    public unsafe FoldoutGroupAttribute(string groupName, Il2CppStringArray fieldsToGroup)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FoldoutGroupAttribute>.NativeClassPtr))
+    {
+        IntPtr exception = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[2];
+        ptr[0] = IL2CPP.ManagedStringToIl2Cpp(groupName);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(fieldsToGroup);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public unsafe FoldoutGroupAttribute(string groupName, bool drawInBox, Il2CppStringArray fieldsToGroup)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FoldoutGroupAttribute>.NativeClassPtr))
+    {
+        IntPtr exception = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[3];
+        ptr[0] = IL2CPP.ManagedStringToIl2Cpp(groupName);
+        ptr[1] = (IntPtr)(&drawInBox);
+        ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(fieldsToGroup);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Boolean_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public unsafe FoldoutGroupAttribute(string groupName, float widthOffset, bool drawInBox, Il2CppStringArray fieldsToGroup)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FoldoutGroupAttribute>.NativeClassPtr))
+    {
+        IntPtr exception = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[4];
+        ptr[0] = IL2CPP.ManagedStringToIl2Cpp(groupName);
+        ptr[1] = (IntPtr)(&widthOffset);
+        ptr[2] = (IntPtr)(&drawInBox);
+        ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(fieldsToGroup);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Single_Boolean_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     public FoldoutGroupAttribute(IntPtr pointer)
         : base(pointer)
     {

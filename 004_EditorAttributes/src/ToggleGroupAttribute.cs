@@ -146,6 +146,36 @@ public partial class ToggleGroupAttribute : PropertyAttribute {
     public ToggleGroupAttribute(string groupName, [Optional] float widthOffset, [Optional] bool drawInBox, params string[] fieldsToGroup) : this(groupName, widthOffset, drawInBox, new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(fieldsToGroup)) {
     }
     
+    public unsafe ToggleGroupAttribute(string groupName, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray fieldsToGroup) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ToggleGroupAttribute>.NativeClassPtr)) {
+        nint exception = default;
+        System.IntPtr* args = stackalloc System.IntPtr[2];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(groupName);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) fieldsToGroup);
+        IL2CPP.il2cpp_runtime_invoke(ToggleGroupAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public unsafe ToggleGroupAttribute(string groupName, bool drawInBox, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray fieldsToGroup) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ToggleGroupAttribute>.NativeClassPtr)) {
+        nint exception = default;
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(groupName);
+        args[1] = (System.IntPtr)(&drawInBox);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) fieldsToGroup);
+        IL2CPP.il2cpp_runtime_invoke(ToggleGroupAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_Boolean_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public unsafe ToggleGroupAttribute(string groupName, float widthOffset, bool drawInBox, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray fieldsToGroup) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ToggleGroupAttribute>.NativeClassPtr)) {
+        nint exception = default;
+        System.IntPtr* args = stackalloc System.IntPtr[4];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(groupName);
+        args[1] = (System.IntPtr)(&widthOffset);
+        args[2] = (System.IntPtr)(&drawInBox);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) fieldsToGroup);
+        IL2CPP.il2cpp_runtime_invoke(ToggleGroupAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_Single_Boolean_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+    
     public ToggleGroupAttribute(nint pointer) : base(pointer) {
     }
     
