@@ -78,6 +78,16 @@ namespace FMODUnity
         {
         }
         
+        public unsafe ThreadAffinityGroup(ThreadAffinity affinity, Il2CppStructArray<ThreadType> threads) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ThreadAffinityGroup>.NativeClassPtr))
+        {
+            IntPtr intPtr;
+            IntPtr* intPtr2 = stackalloc IntPtr[2];
+            intPtr2[0] = (IntPtr)(&affinity);
+            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(threads);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ThreadAffinityGroup.NativeMethodInfoPtr__ctor_Public_Void_ThreadAffinity_Il2CppStructArray_1_ThreadType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+        
         /// <summary>
         /// Wraps an existing native object without allocating or running any constructor.
         /// </summary>

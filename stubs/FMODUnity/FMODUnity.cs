@@ -1,0 +1,19 @@
+// Stand-in for the FMODUnity types that no file of 017_FMOD holds: the enums ThreadAffinity, ThreadType and
+// CodecType (int-sized, read through pointers by ThreadAffinityGroup and CodecChannelCount; no member is named)
+// and StudioEventEmitter, the MonoBehaviour that GameManager (010) stores and reads back through the object pool.
+using System;
+using UnityEngine;
+
+namespace FMODUnity
+{
+    public enum ThreadAffinity { }
+
+    public enum ThreadType { }
+
+    public enum CodecType { }
+
+    public class StudioEventEmitter : MonoBehaviour
+    {
+        public StudioEventEmitter(IntPtr pointer) : base(pointer) { }
+    }
+}
