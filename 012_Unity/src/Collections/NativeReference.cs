@@ -286,7 +286,7 @@ namespace Unity.Collections
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 309941, XrefRangeEnd = 309943, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        unsafe public bool Equals(Il2CppSystem.Object obj)
+        override unsafe public bool Equals(Il2CppSystem.Object obj)
         {
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
