@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using System.Runtime.CompilerServices;
 
 namespace UnityEngine.ProBuilder.KdTree;
 
@@ -42,6 +43,8 @@ public class ITypeMath<T> : Il2CppObjectBase
 	private static readonly IntPtr NativeMethodInfoPtr_get_PositiveInfinity_Public_Abstract_Virtual_New_get_T_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_DistanceSquaredBetweenPoints_Public_Abstract_Virtual_New_T_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ToDouble_Public_Abstract_Virtual_New_Double_T_0;
 
 	public unsafe virtual T MinValue
 	{
@@ -147,6 +150,18 @@ public class ITypeMath<T> : Il2CppObjectBase
 		return IL2CPP.PointerToValueGeneric<T>(result, isFieldPointer: false, valueTypeWasBoxed: true);
 	}
 
+	[CallerCount(0)]
+	public unsafe virtual double ToDouble(T value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = ((!typeof(T).IsValueType) ? ((!(value is string)) ? IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase) : IL2CPP.ManagedStringToIl2Cpp(value as string)) : ((IntPtr)Unsafe.AsPointer(ref value)));
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToDouble_Public_Abstract_Virtual_New_Double_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(double*)(void*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	/// <summary>
 	/// Binds this closed generic type to its native counterpart, ITypeMath`1 made generic over T's
 	/// native class. T's native class pointer must already be registered, or the generic type
@@ -171,6 +186,7 @@ public class ITypeMath<T> : Il2CppObjectBase
 		NativeMethodInfoPtr_get_NegativeInfinity_Public_Abstract_Virtual_New_get_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITypeMath<T>>.NativeClassPtr, 100663375);
 		NativeMethodInfoPtr_get_PositiveInfinity_Public_Abstract_Virtual_New_get_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITypeMath<T>>.NativeClassPtr, 100663376);
 		NativeMethodInfoPtr_DistanceSquaredBetweenPoints_Public_Abstract_Virtual_New_T_Il2CppArrayBase_1_T_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITypeMath<T>>.NativeClassPtr, 100663377);
+		NativeMethodInfoPtr_ToDouble_Public_Abstract_Virtual_New_Double_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITypeMath<T>>.NativeClassPtr, 100663378);
 	}
 
 	/// <summary>
