@@ -11,6 +11,76 @@ public partial class ProbeReferenceVolume : Il2CppSystem.Object
 {
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___9;
+        private static readonly nint NativeFieldInfoPtr___9__148_0;
+        private static readonly nint NativeFieldInfoPtr___9__148_1;
+        private static readonly nint NativeFieldInfoPtr___9__218_1;
+        private static readonly nint NativeFieldInfoPtr___9__218_8;
+        private static readonly nint NativeFieldInfoPtr___9__218_18;
+        private static readonly nint NativeFieldInfoPtr___9__218_19;
+        private static readonly nint NativeFieldInfoPtr___9__218_25;
+        private static readonly nint NativeFieldInfoPtr___9__218_29;
+        private static readonly nint NativeFieldInfoPtr___9__218_36;
+        private static readonly nint NativeFieldInfoPtr___9__218_37;
+        private static readonly nint NativeFieldInfoPtr___9__218_45;
+        private static readonly nint NativeFieldInfoPtr___9__218_46;
+        private static readonly nint NativeFieldInfoPtr___9__218_50;
+        private static readonly nint NativeFieldInfoPtr___9__218_60;
+        private static readonly nint NativeFieldInfoPtr___9__218_61;
+        private static readonly nint NativeFieldInfoPtr___9__218_62;
+        private static readonly nint NativeFieldInfoPtr___9__218_63;
+        private static readonly nint NativeFieldInfoPtr___9__218_64;
+        private static readonly nint NativeFieldInfoPtr___9__218_65;
+        private static readonly nint NativeFieldInfoPtr___9__218_66;
+        private static readonly nint NativeFieldInfoPtr___9__218_70;
+        private static readonly nint NativeFieldInfoPtr___9__218_76;
+        private static readonly nint NativeFieldInfoPtr___9__218_77;
+        private static readonly nint NativeFieldInfoPtr___9__218_78;
+        private static readonly nint NativeFieldInfoPtr___9__218_79;
+        private static readonly nint NativeFieldInfoPtr___9__218_80;
+        private static readonly nint NativeFieldInfoPtr___9__218_81;
+        private static readonly nint NativeFieldInfoPtr___9__218_82;
+        private static readonly nint NativeFieldInfoPtr___9__218_87;
+        private static readonly nint NativeFieldInfoPtr___9__218_88;
+        private static readonly nint NativeFieldInfoPtr___9__218_89;
+        private static readonly nint NativeFieldInfoPtr___9__218_90;
+        private static readonly nint NativeFieldInfoPtr___9__221_0;
+        private static readonly nint NativeFieldInfoPtr___9__282_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr___ctor_b__148_0_Internal_Void_Cell_0;
+        private static readonly nint NativeMethodInfoPtr___ctor_b__148_1_Internal_Void_CellStreamingRequest_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_1_Internal_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_8_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_18_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_19_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_25_Internal_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_29_Internal_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_36_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_37_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_45_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_46_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_50_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_60_Internal_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_61_Internal_Void_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_62_Internal_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_63_Internal_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_64_Internal_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_65_Internal_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_66_Internal_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_70_Internal_Object_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_76_Internal_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_77_Internal_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_78_Internal_Int32_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_79_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_80_Internal_Void_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_81_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_82_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_87_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_88_Internal_Void_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_89_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RegisterDebug_b__218_90_Internal_Single_0;
+        private static readonly nint NativeMethodInfoPtr__RenderFragmentationOverlay_b__221_0_Internal_Void_RenderFragmentationOverlayPassData_RenderGraphContext_0;
+        private static readonly nint NativeMethodInfoPtr__CleanupStreaming_b__282_0_Internal_Void_CellStreamingRequest_0;
         static __c()
         {
             Il2CppClassPointerStore<__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ProbeReferenceVolume>.NativeClassPtr, "<>c");
@@ -95,6 +165,10 @@ public partial class ProbeReferenceVolume : Il2CppSystem.Object
             nint* intPtr = null;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(intPtr), out exceptionPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        }
+        public __c(nint pointer)
+            : base(pointer)
+        {
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 176172, XrefRangeEnd = 176174, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
