@@ -5,7 +5,7 @@ namespace UnityEngine.Rendering.Universal
 {
     public partial class PostProcessPass : ScriptableRenderPass
     {
-        public class LensFlarePassData
+        public partial class LensFlarePassData
         {
 
             public Rect viewport;

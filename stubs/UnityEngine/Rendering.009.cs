@@ -1,0 +1,6 @@
+// Stand-in for UnityEngine.RenderTextureDescriptor (UnityEngine.CoreModule), named only as a field type by the
+// URP pass data in 009.
+namespace UnityEngine
+{
+    public partial struct RenderTextureDescriptor { }
+}
