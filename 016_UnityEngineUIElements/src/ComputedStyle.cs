@@ -399,4 +399,56 @@ public sealed partial class ComputedStyle : Il2CppSystem.ValueType
 			return *(WhiteSpace*)(nint)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
 	}
+
+	static ComputedStyle()
+	{
+		Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "ComputedStyle");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr);
+		// The dump gives no tokens for these methods: they are numbered in the order the file declares them.
+		NativeMethodInfoPtr_get_transitionProperty_Public_get_List_1_StylePropertyName_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663297);
+		NativeMethodInfoPtr_get_transitionTimingFunction_Public_get_List_1_EasingFunction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663298);
+		NativeMethodInfoPtr_get_translate_Public_get_Translate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663299);
+		NativeMethodInfoPtr_get_unityBackgroundImageTintColor_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663300);
+		NativeMethodInfoPtr_get_unityEditorTextRenderingMode_Public_get_EditorTextRenderingMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663301);
+		NativeMethodInfoPtr_get_unityFont_Public_get_Font_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663302);
+		NativeMethodInfoPtr_get_unityFontDefinition_Public_get_FontDefinition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663303);
+		NativeMethodInfoPtr_get_unityFontStyleAndWeight_Public_get_FontStyle_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663304);
+		NativeMethodInfoPtr_get_unityOverflowClipBox_Public_get_OverflowClipBox_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663305);
+		NativeMethodInfoPtr_get_unityParagraphSpacing_Public_get_Length_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663306);
+		NativeMethodInfoPtr_get_unitySliceBottom_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663307);
+		NativeMethodInfoPtr_get_unitySliceLeft_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663308);
+		NativeMethodInfoPtr_get_unitySliceRight_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663309);
+		NativeMethodInfoPtr_get_unitySliceScale_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663310);
+		NativeMethodInfoPtr_get_unitySliceTop_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663311);
+		NativeMethodInfoPtr_get_unityTextAlign_Public_get_TextAnchor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663312);
+		NativeMethodInfoPtr_get_unityTextGenerator_Public_get_TextGeneratorType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663313);
+		NativeMethodInfoPtr_get_unityTextOutlineColor_Public_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663314);
+		NativeMethodInfoPtr_get_unityTextOutlineWidth_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663315);
+		NativeMethodInfoPtr_get_unityTextOverflowPosition_Public_get_TextOverflowPosition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663316);
+		NativeMethodInfoPtr_get_visibility_Public_get_Visibility_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663317);
+		NativeMethodInfoPtr_get_whiteSpace_Public_get_WhiteSpace_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ComputedStyle>.NativeClassPtr, 100663318);
+	}
+
+	private static readonly nint NativeMethodInfoPtr_get_transitionProperty_Public_get_List_1_StylePropertyName_0;
+	private static readonly nint NativeMethodInfoPtr_get_transitionTimingFunction_Public_get_List_1_EasingFunction_0;
+	private static readonly nint NativeMethodInfoPtr_get_translate_Public_get_Translate_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityBackgroundImageTintColor_Public_get_Color_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityEditorTextRenderingMode_Public_get_EditorTextRenderingMode_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityFont_Public_get_Font_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityFontDefinition_Public_get_FontDefinition_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityFontStyleAndWeight_Public_get_FontStyle_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityOverflowClipBox_Public_get_OverflowClipBox_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityParagraphSpacing_Public_get_Length_0;
+	private static readonly nint NativeMethodInfoPtr_get_unitySliceBottom_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_unitySliceLeft_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_unitySliceRight_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_unitySliceScale_Public_get_Single_0;
+	private static readonly nint NativeMethodInfoPtr_get_unitySliceTop_Public_get_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityTextAlign_Public_get_TextAnchor_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityTextGenerator_Public_get_TextGeneratorType_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityTextOutlineColor_Public_get_Color_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityTextOutlineWidth_Public_get_Single_0;
+	private static readonly nint NativeMethodInfoPtr_get_unityTextOverflowPosition_Public_get_TextOverflowPosition_0;
+	private static readonly nint NativeMethodInfoPtr_get_visibility_Public_get_Visibility_0;
+	private static readonly nint NativeMethodInfoPtr_get_whiteSpace_Public_get_WhiteSpace_0;
 }

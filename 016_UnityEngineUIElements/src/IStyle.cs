@@ -190,4 +190,42 @@ public partial class IStyle : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBas
         : base(pointer)
     {
     }
+
+    static IStyle()
+    {
+        Il2CppClassPointerStore<IStyle>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "IStyle");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IStyle>.NativeClassPtr);
+        // The dump gives no tokens for these methods: they are numbered in the order the file declares them.
+        NativeMethodInfoPtr_get_unitySliceTop_Public_Abstract_Virtual_New_get_StyleInt_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663297);
+        NativeMethodInfoPtr_get_unityTextAlign_Public_Abstract_Virtual_New_get_StyleEnum_1_TextAnchor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663298);
+        NativeMethodInfoPtr_set_unityTextAlign_Public_Abstract_Virtual_New_set_Void_StyleEnum_1_TextAnchor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663299);
+        NativeMethodInfoPtr_get_unityTextGenerator_Public_Abstract_Virtual_New_get_StyleEnum_1_TextGeneratorType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663300);
+        NativeMethodInfoPtr_set_unityTextGenerator_Public_Abstract_Virtual_New_set_Void_StyleEnum_1_TextGeneratorType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663301);
+        NativeMethodInfoPtr_get_unityTextOutlineColor_Public_Abstract_Virtual_New_get_StyleColor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663302);
+        NativeMethodInfoPtr_get_unityTextOutlineWidth_Public_Abstract_Virtual_New_get_StyleFloat_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663303);
+        NativeMethodInfoPtr_get_unityTextOverflowPosition_Public_Abstract_Virtual_New_get_StyleEnum_1_TextOverflowPosition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663304);
+        NativeMethodInfoPtr_set_unityTextOverflowPosition_Public_Abstract_Virtual_New_set_Void_StyleEnum_1_TextOverflowPosition_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663305);
+        NativeMethodInfoPtr_get_visibility_Public_Abstract_Virtual_New_get_StyleEnum_1_Visibility_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663306);
+        NativeMethodInfoPtr_set_visibility_Public_Abstract_Virtual_New_set_Void_StyleEnum_1_Visibility_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663307);
+        NativeMethodInfoPtr_get_whiteSpace_Public_Abstract_Virtual_New_get_StyleEnum_1_WhiteSpace_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663308);
+        NativeMethodInfoPtr_set_whiteSpace_Public_Abstract_Virtual_New_set_Void_StyleEnum_1_WhiteSpace_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663309);
+        NativeMethodInfoPtr_get_width_Public_Abstract_Virtual_New_get_StyleLength_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663310);
+        NativeMethodInfoPtr_get_wordSpacing_Public_Abstract_Virtual_New_get_StyleLength_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStyle>.NativeClassPtr, 100663311);
+    }
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_unitySliceTop_Public_Abstract_Virtual_New_get_StyleInt_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_unityTextAlign_Public_Abstract_Virtual_New_get_StyleEnum_1_TextAnchor_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_unityTextAlign_Public_Abstract_Virtual_New_set_Void_StyleEnum_1_TextAnchor_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_unityTextGenerator_Public_Abstract_Virtual_New_get_StyleEnum_1_TextGeneratorType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_unityTextGenerator_Public_Abstract_Virtual_New_set_Void_StyleEnum_1_TextGeneratorType_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_unityTextOutlineColor_Public_Abstract_Virtual_New_get_StyleColor_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_unityTextOutlineWidth_Public_Abstract_Virtual_New_get_StyleFloat_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_unityTextOverflowPosition_Public_Abstract_Virtual_New_get_StyleEnum_1_TextOverflowPosition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_unityTextOverflowPosition_Public_Abstract_Virtual_New_set_Void_StyleEnum_1_TextOverflowPosition_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_visibility_Public_Abstract_Virtual_New_get_StyleEnum_1_Visibility_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_visibility_Public_Abstract_Virtual_New_set_Void_StyleEnum_1_Visibility_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_whiteSpace_Public_Abstract_Virtual_New_get_StyleEnum_1_WhiteSpace_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_whiteSpace_Public_Abstract_Virtual_New_set_Void_StyleEnum_1_WhiteSpace_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_width_Public_Abstract_Virtual_New_get_StyleLength_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_wordSpacing_Public_Abstract_Virtual_New_get_StyleLength_0;
 }

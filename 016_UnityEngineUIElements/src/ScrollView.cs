@@ -8,8 +8,23 @@ namespace UnityEngine.UIElements;
 
 public partial class ScrollView : VisualElement
 {
+	static ScrollView()
+	{
+		Il2CppClassPointerStore<ScrollView>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "ScrollView");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ScrollView>.NativeClassPtr);
+	}
+
 	public partial class UxmlTraits : VisualElement.UxmlTraits
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_m_Elasticity;
+
+		static UxmlTraits()
+		{
+			Il2CppClassPointerStore<UxmlTraits>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ScrollView>.NativeClassPtr, "UxmlTraits");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UxmlTraits>.NativeClassPtr);
+			NativeFieldInfoPtr_m_Elasticity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UxmlTraits>.NativeClassPtr, "m_Elasticity");
+		}
+
 		public unsafe UxmlFloatAttributeDescription m_Elasticity
 		{
 			get

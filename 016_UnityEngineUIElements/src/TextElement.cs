@@ -339,4 +339,62 @@ public partial class TextElement : BindableElement
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
+
+    static TextElement()
+    {
+        Il2CppClassPointerStore<TextElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UIElementsModule.dll", "UnityEngine.UIElements", "TextElement");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextElement>.NativeClassPtr);
+        // The dump gives no tokens for these methods: they are numbered in the order the file declares them.
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_isSelectable_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663297);
+        NativeMethodInfoPtr_get_isSelectable_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663298);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_cursorIndex_Private_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663299);
+        NativeMethodInfoPtr_get_cursorIndex_Private_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663300);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_selectIndex_Private_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663301);
+        NativeMethodInfoPtr_get_selectIndex_Private_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663302);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_SelectAll_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663303);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_SelectNone_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663304);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_HasSelection_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663305);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_doubleClickSelectsWord_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663306);
+        NativeMethodInfoPtr_get_doubleClickSelectsWord_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663307);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_tripleClickSelectsLine_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663308);
+        NativeMethodInfoPtr_get_tripleClickSelectsLine_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663309);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_selectAllOnFocus_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663310);
+        NativeMethodInfoPtr_get_selectAllOnFocus_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663311);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_selectAllOnMouseUp_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663312);
+        NativeMethodInfoPtr_get_selectAllOnMouseUp_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663313);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_cursorPosition_Private_Virtual_Final_New_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663314);
+        NativeMethodInfoPtr_get_cursorPosition_Private_get_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663315);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_lineHeightAtCursorPosition_Private_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663316);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_selectionColor_Private_Virtual_Final_New_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663317);
+        NativeMethodInfoPtr_get_selectionColor_Private_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663318);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_cursorColor_Private_Virtual_Final_New_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663319);
+        NativeMethodInfoPtr_get_cursorColor_Private_get_Color_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663320);
+        NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_cursorWidth_Private_Virtual_Final_New_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TextElement>.NativeClassPtr, 100663321);
+    }
+
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_isSelectable_Private_Virtual_Final_New_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_get_isSelectable_Internal_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_cursorIndex_Private_Virtual_Final_New_get_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_get_cursorIndex_Private_get_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_selectIndex_Private_Virtual_Final_New_get_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_get_selectIndex_Private_get_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_SelectAll_Private_Virtual_Final_New_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_SelectNone_Private_Virtual_Final_New_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_HasSelection_Private_Virtual_Final_New_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_doubleClickSelectsWord_Private_Virtual_Final_New_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_get_doubleClickSelectsWord_Internal_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_tripleClickSelectsLine_Private_Virtual_Final_New_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_get_tripleClickSelectsLine_Internal_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_selectAllOnFocus_Private_Virtual_Final_New_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_get_selectAllOnFocus_Private_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_selectAllOnMouseUp_Private_Virtual_Final_New_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_get_selectAllOnMouseUp_Private_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_cursorPosition_Private_Virtual_Final_New_get_Vector2_0;
+    private static readonly nint NativeMethodInfoPtr_get_cursorPosition_Private_get_Vector2_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_lineHeightAtCursorPosition_Private_Virtual_Final_New_get_Single_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_selectionColor_Private_Virtual_Final_New_get_Color_0;
+    private static readonly nint NativeMethodInfoPtr_get_selectionColor_Private_get_Color_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_cursorColor_Private_Virtual_Final_New_get_Color_0;
+    private static readonly nint NativeMethodInfoPtr_get_cursorColor_Private_get_Color_0;
+    private static readonly nint NativeMethodInfoPtr_UnityEngine_UIElements_ITextSelection_get_cursorWidth_Private_Virtual_Final_New_get_Single_0;
 }
