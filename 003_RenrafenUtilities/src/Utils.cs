@@ -120,7 +120,7 @@ namespace Renrafen.Utilities
             if (!audioSource)
                 return;
             
-            int randomizedAudioClip = UnityEngine.Random.RandomRangeInt(0,audioClips.Count);
+            int randomizedAudioClip = UnityEngine.Random.Range(0,audioClips.Count);
             
             audioSource.pitch = 1.0f;
             audioSource.clip = audioClips[randomizedAudioClip];
@@ -132,7 +132,7 @@ namespace Renrafen.Utilities
             if (!audioSource)
                 return;
             
-            int randomizedAudioClip = UnityEngine.Random.RandomRangeInt(0,audioClips.Length);
+            int randomizedAudioClip = UnityEngine.Random.Range(0,audioClips.Length);
             
             audioSource.pitch = 1.0f;
             audioSource.clip = audioClips[randomizedAudioClip];
@@ -144,7 +144,7 @@ namespace Renrafen.Utilities
             if (!audioSource)
                 return;
             
-            int randomizedAudioClip = UnityEngine.Random.RandomRangeInt(0,audioClips.Count);
+            int randomizedAudioClip = UnityEngine.Random.Range(0,audioClips.Count);
             
             audioSource.pitch = UnityEngine.Random.Range(minPitchValue,maxPitchValue);
             audioSource.clip = audioClips[randomizedAudioClip];
@@ -156,7 +156,7 @@ namespace Renrafen.Utilities
             if (!audioSource)
                 return;
             
-            int randomizedAudioClip = UnityEngine.Random.RandomRangeInt(0,audioClips.Length);
+            int randomizedAudioClip = UnityEngine.Random.Range(0,audioClips.Length);
             
             audioSource.pitch = UnityEngine.Random.Range(minPitchValue,maxPitchValue);
             audioSource.clip = audioClips[randomizedAudioClip];
@@ -278,6 +278,13 @@ namespace Renrafen.Utilities
             NavMeshHit navHit;
             NavMesh.SamplePosition (Random.RandomBetweenTwoVector3(-distance * Vector3.one,distance * Vector3.one) + origin, out navHit, distance, areaMask);
             return navHit.position;
+        }
+
+        static class Random
+        {
+            // Each axis between the two corners' values.
+            public static Vector3 RandomBetweenTwoVector3(Vector3 min, Vector3 max) =>
+                new Vector3(UnityEngine.Random.Range(min.x, max.x), UnityEngine.Random.Range(min.y, max.y), UnityEngine.Random.Range(min.z, max.z));
         }
 
         #endregion

@@ -1,4 +1,3 @@
-using Renrafen.Utilities.Helper.Spline;
 using System;
 using System.Collections.Generic;
 using System.Linq;
