@@ -2,16 +2,25 @@
 // components and the fields a scene would set, and runs frames) and drives each job of the game once,
 // printing what the game's code did. Where a job reaches a proxy, the call goes to the IL2CPP stand-in.
 using System;
+using EditorAttributes;
+using FMODUnity;
 using Il2CppInterop.Runtime;
+using Renrafen.Data;
 using Renrafen.Input;
+using Renrafen.Utilities;
+using Renrafen.Utilities.Components.Splines;
+using Unity.Jobs;
+using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using UnityEngine.Splines;
 
 static class Program
 {
     static void Main()
     {
         SharedInput();
+        Utilities();
         Proxies();
     }
 
@@ -38,6 +47,37 @@ static class Program
         Say($"enabled again: INPUT made: {InputManager.INPUT != null}");
     }
 
+    // Job 14: the utilities the jobs use, and a road built along a spline.
+    static void Utilities()
+    {
+        Say("== Job 14: utilities");
+        var road = new GameObject("Road");
+        road.AddComponent<MeshFilter>();
+        road.AddComponent<MeshRenderer>();
+        var container = road.AddComponent<SplineContainer>();
+        var roadScript = road.AddComponent<SplineRoad>();
+        roadScript.roadResolution = 16;
+        roadScript.roadWidth = 6f;
+        container.Spline.Add(new BezierKnot(new float3(0, 0, 0)));
+        container.Spline.Add(new BezierKnot(new float3(0, 0, 30)));
+        container.Spline.Add(new BezierKnot(new float3(20, 0, 30)));
+        Mesh mesh = road.GetComponent<MeshFilter>().mesh;
+        Say($"SplineRoad built its mesh on the spline's change: {mesh.vertexCount} vertices, {mesh.triangles.Length / 3} triangles, " +
+            $"width {Vector3.Distance(mesh.vertices[0], mesh.vertices[1]):F1}, from {mesh.vertices[0]} to {mesh.vertices[^1]}");
+        Say($"FloorVector(1.7, -1.2, 0.5) = {Utils.FloorVector(new Vector3(1.7f, -1.2f, 0.5f))}, " +
+            $"CeilVector = {Utils.CeilVector(new Vector3(1.7f, -1.2f, 0.5f))}, " +
+            $"grandchild found by name: {Utils.GetGrandchildByName(CreateTree(), "Child", "Grandchild")?.name}");
+    }
+
+    static Transform CreateTree()
+    {
+        var root = new GameObject("Root");
+        var child = new GameObject("Child");
+        child.transform.SetParent(root.transform);
+        new GameObject("Grandchild").transform.SetParent(child.transform);
+        return root.transform;
+    }
+
     // Job 15: a proxy keeps the values written through it, and its calls reach the IL2CPP stand-in.
     static void Proxies()
     {
@@ -50,5 +90,17 @@ static class Program
         input.Disable();
         Il2CppCall call = IL2CPP.Calls[^1];
         Say($"InputMaster.Disable() reached the stand-in as {call} on the object {(call.Receiver == input.Pointer ? "it was called on" : "?")}");
+        var options = new OptionsData { masterVolume = 0.8f, fov = 95f, vsync = true };
+        DataManager.SaveOptions(options);
+        call = IL2CPP.Calls[^1];
+        Say($"OptionsData keeps masterVolume {options.masterVolume}, fov {options.fov}, vsync {options.vsync}; " +
+            $"DataManager.SaveOptions reached the stand-in as {call.MethodName} with the options: {call.Args[0] == options.Pointer}");
+        Say($"DataManager.LoadOptions() -> {(DataManager.LoadOptions() == null ? "null" : "options")} ({IL2CPP.Calls[^1].MethodName}; the game's code answers it)");
+        var color = new ColorFieldAttribute("#ff8800") { _UseRGB_k__BackingField = true };
+        Say($"EditorAttributes.ColorFieldAttribute: constructor reached the stand-in as {IL2CPP.Calls[^1].MethodName}(\"{IL2CPP.Il2CppStringToManaged(IL2CPP.Calls[^1].Args[0])}\"), keeps _UseRGB = {color._UseRGB_k__BackingField}");
+        var codec = new CodecChannelCount { channels = 6 };
+        Say($"FMODUnity.CodecChannelCount keeps channels = {codec.channels}");
+        var job = new RegisterGenericJobTypeAttribute((Il2CppSystem.Type)null);
+        Say($"Unity.Collections RegisterGenericJobTypeAttribute: constructor reached the stand-in as {IL2CPP.Calls[^1].MethodName}");
     }
 }
