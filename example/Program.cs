@@ -102,5 +102,11 @@ static class Program
         Say($"FMODUnity.CodecChannelCount keeps channels = {codec.channels}");
         var job = new RegisterGenericJobTypeAttribute((Il2CppSystem.Type)null);
         Say($"Unity.Collections RegisterGenericJobTypeAttribute: constructor reached the stand-in as {IL2CPP.Calls[^1].MethodName}");
+        var math = new UnityEngine.ProBuilder.KdTree.Math.TypeMath<float>().Cast<UnityEngine.ProBuilder.KdTree.ITypeMath<float>>();
+        var rect = new UnityEngine.ProBuilder.KdTree.HyperRect<float> { minPoint = new[] { 1f }, maxPoint = new[] { 3f } };
+        int before = IL2CPP.Calls.Count;
+        float[] closest = rect.GetClosestPoint(new[] { 5f }, math);
+        Say($"KdTree HyperRect.GetClosestPoint asked the game's TypeMath {IL2CPP.Calls.Count - before} times ({IL2CPP.Calls[^1].MethodName}); " +
+            $"with the stand-in's default answers the point stays {closest[0]}");
     }
 }

@@ -110,6 +110,21 @@ public class CoreTests
     }
 
     [Fact]
+    public void HyperRect_asks_the_games_TypeMath_for_each_coordinate()
+    {
+        var math = new UnityEngine.ProBuilder.KdTree.Math.TypeMath<float>().Cast<UnityEngine.ProBuilder.KdTree.ITypeMath<float>>();
+        var rect = new UnityEngine.ProBuilder.KdTree.HyperRect<float> { minPoint = new[] { 1f }, maxPoint = new[] { 3f } };
+        int before = IL2CPP.Calls.Count;
+
+        float[] closest = rect.GetClosestPoint(new[] { 5f }, math);
+
+        var asked = IL2CPP.Calls.Skip(before).Select(c => (c.MethodName, c.ArgValue<float>(0), c.Receiver)).ToList();
+        string toDouble = "ToDouble_Public_Abstract_Virtual_New_Double_T_0";
+        Assert.Equal(new[] { (toDouble, 1f, math.Pointer), (toDouble, 5f, math.Pointer), (toDouble, 3f, math.Pointer), (toDouble, 5f, math.Pointer) }, asked);
+        Assert.Equal(new[] { 5f }, closest);
+    }
+
+    [Fact]
     public void A_null_proxy_is_refused_before_the_call()
     {
         Assert.Throws<System.NullReferenceException>(() => IL2CPP.Il2CppObjectBaseToPtrNotNull(null));
