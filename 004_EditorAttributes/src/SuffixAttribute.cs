@@ -108,6 +108,18 @@ public class SuffixAttribute : UnityEngine.PropertyAttribute
     /// </summary>
     public SuffixAttribute(IntPtr pointer) : base(pointer) { }
 
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public unsafe SuffixAttribute(string suffix, [System.Runtime.InteropServices.Optional] float offset, [System.Runtime.InteropServices.Optional] EditorAttributes.StringInputMode stringInputMode) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<EditorAttributes.SuffixAttribute>.NativeClassPtr))
+    {
+        IntPtr exc = default;
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(suffix);
+        args[1] = (IntPtr)(&offset);
+        args[2] = (IntPtr)(&stringInputMode);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Single_StringInputMode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// These accessors touch the object's memory at base plus field offset and bypass the native
     /// property methods. The field offset is fetched on each access.

@@ -87,15 +87,48 @@ namespace Renrafen.Enemy
             public SerializableVector position;
         }
 
+        public EnemyBase() { }
+
+        public EnemyBase(System.IntPtr pointer) : base(pointer) { }
+
+        public virtual void Awake()
+        {
+            SetDifficultyValues();
+        }
+
+        /// <summary>
+        /// Takes the melee and ranged damage of the game's difficulty from enemyDamage.
+        /// </summary>
+        public virtual void SetDifficultyValues()
+        {
+            GameDifficulty difficulty = GameManager.DIFFICULTY;
+            meleeDamage = difficulty == GameDifficulty.Easy ? enemyDamage.easyMeleeDamage : difficulty == GameDifficulty.Normal ? enemyDamage.normalMeleeDamage : enemyDamage.hardMeleeDamage;
+            rangedDamage = difficulty == GameDifficulty.Easy ? enemyDamage.easyRangedDamage : difficulty == GameDifficulty.Normal ? enemyDamage.normalRangedDamage : enemyDamage.hardRangedDamage;
+        }
+
+        public virtual void DamageEnemy(int damage)
+        {
+            enemyHealth -= damage;
+
+            if (enemyHealth <= 0)
+                Die();
+        }
+
+        public virtual void Die()
+        {
+            IsDestroyed = true;
+            Destroy(gameObject);
+        }
+
         /// <summary>
         /// Unity finds Update by name and calls it every frame, so each concrete enemy must supply
         /// its own per-frame behaviour here.
         /// </summary>
-        protected abstract void Update();
+        public abstract void Update();
 
-        protected abstract AIState SetAIState();
+        public abstract AIState SetAIState();
 
-        protected abstract void Attack();
+        public abstract void Attack();
 
         /// <summary>
         /// Unity stores enum fields such as state by their integer value, so inserting or
@@ -106,7 +139,8 @@ namespace Renrafen.Enemy
             Idle,
             Follow,
             Attack,
-            Attack2
+            Attack2,
+            Dead
         }
     }
 }

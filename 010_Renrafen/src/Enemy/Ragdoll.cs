@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Renrafen.Enemy
 {
-    public class Ragdoll : MonoBehaviour, IDestroyable
+    public class Ragdoll : MonoBehaviour
     {
         [Serializable]
         public struct RagdollBoneTransforms
@@ -45,12 +45,13 @@ namespace Renrafen.Enemy
 
         public virtual string GetDestroyableID()
         {
-            return savableEntity.ID;
+            return savableEntity.id;
         }
 
         public virtual void Destroy() 
         { 
-            
+            IsDestroyed = true;
+            UnityEngine.Object.Destroy(gameObject);
         }
 
         private void Awake()
@@ -59,6 +60,7 @@ namespace Renrafen.Enemy
 
         public void DestroyRagdoll()
         {
+            IsDestroyed = true;
             RemoveRigidbodiesAndJoints();
         }
 
@@ -71,9 +73,9 @@ namespace Renrafen.Enemy
             Collider[] colliders = GetComponentsInChildren<Collider>();
             Joint[] joints = GetComponentsInChildren<Joint>();
 
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < gibsToSpawn; i++)
             {
-                Instantiate(gibs[gibsToSpawn], pelvis.position, Quaternion.identity);
+                Instantiate(gibs[UnityEngine.Random.Range(0, gibs.Length)], pelvis.position, Quaternion.identity);
             }
 
             // Destroy the object

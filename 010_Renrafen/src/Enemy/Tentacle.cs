@@ -1,18 +1,14 @@
-using Renrafen.AI;
 using Renrafen.EditorComponent;
-using GameEvents;
 using Renrafen.Data;
+using Renrafen.Enemy.Projectiles;
 using Renrafen.Utility;
 using EditorAttributes;
-using Renrafen.Upgrade;
 using UnityEngine;
 using UnityEngine.Rendering.Universal;
 
-using static Renrafen.EditorComponent.ColorCoding;
-
 namespace Renrafen.Enemy
 {
-    [RequireComponent(typeof(Light2D))]
+    [RequireComponent(typeof(Light))]
     public class Tentacle : EnemyBase
     {
         #region Exposed Variables
@@ -27,7 +23,7 @@ namespace Renrafen.Enemy
         [SerializeField, Self, Label("Projectile", false), Indent(2)]
         private GameObject projectileObject;
 
-        [SerializeField, Label("Amount", false), Range(1, 5), Indent(1), Suffix("Spawned", EColor.Red)]
+        [SerializeField, Label("Amount", false), Range(1, 5), Indent(1), Suffix("Spawned")]
         public int projectileAmount = 3;
 
         [SerializeField, Label("Spawn Location", false), Indent(1), EndColorGroup]
@@ -45,42 +41,42 @@ namespace Renrafen.Enemy
 
         #region UnityEngine
 
-        protected override void Awake()
+        public override void Awake()
         {
             base.Awake();
 
             // Read after base.Awake so ResetHealth restores the health value held once base setup
             // has run.
-            initialEnemyHealth = EnemyHealth;
+            initialEnemyHealth = enemyHealth;
         }
 
         // Update is called once per frame
-        protected override void Update()
+        public override void Update()
         {
-            base.Update();
+            state = SetAIState();
         }
 
         #endregion
 
         #region Public Methods
 
-        protected override EnemyBase.AIState SetAIState()
+        public override EnemyBase.AIState SetAIState()
         {
             // Checked first so a dead tentacle reports Dead even while it still has a target.
-            if (EnemyHealth <= 0)
+            if (enemyHealth <= 0)
                 return EnemyBase.AIState.Dead;
 
-            if (enemySensors.Target != null && AIState != EnemyBase.AIState.Dead)
+            if (playerManager != null && state != EnemyBase.AIState.Dead)
             {
-                return EnemyBase.AIState.Attacking;
+                return EnemyBase.AIState.Attack;
             }
 
             return EnemyBase.AIState.Idle;
         }
 
-        protected override void Attack()
+        public override void Attack()
         {
-            if (EnemyHealth > 0 && enemySensors.Target != null && canDefend)
+            if (enemyHealth > 0 && playerManager != null && canDefend)
             {
                 // Spawn the projectile amount of bullets after a short delay.
                 StartCoroutine(this.WaitAndDo(0.5f, () =>
@@ -92,7 +88,7 @@ namespace Renrafen.Enemy
                     {
                         GameObject bullet = Instantiate(projectileObject, projectileSpawnPoint.position, transform.rotation);
 
-                        bullet.GetComponent<SkullProjectile>().target = enemySensors.Target;
+                        bullet.GetComponent<TentacleProjectile>().playerManager = playerManager;
                     }
                 }));
             }
@@ -104,13 +100,11 @@ namespace Renrafen.Enemy
             // so a tentacle announces at most one kill.
             if (fuseDestroyed) return;
 
-            EnemyHealth = 0;
+            enemyHealth = 0;
 
             #region CallbackEvents
 
-            EnemyKillEvent enemyKillEvent = new EnemyKillEvent(enemyStats);
-
-            EventManager.InvokeEvent(enemyKillEvent);
+            FindObjectOfType<GameManager>().IncreaseKillCount();
 
             #endregion
 
@@ -122,13 +116,13 @@ namespace Renrafen.Enemy
         // Disable collider on the fuse.
         private void DisableFuseCollider()
         {
-            GetComponent<CircleCollider2D>().enabled = false;
+            GetComponent<SphereCollider>().enabled = false;
         }
 
         // Reset Healthpoint back to max.
         private void ResetHealth()
         {
-            EnemyHealth = initialEnemyHealth;
+            enemyHealth = initialEnemyHealth;
         }
 
         #endregion

@@ -1,6 +1,9 @@
+using Renrafen.Enemy;
+using Renrafen.Input;
 using Renrafen.Player;
 using Renrafen.UI;
 using Renrafen.UI.Items;
+using Renrafen.UI.Menus;
 using Renrafen.Utilities;
 using System;
 using UnityEngine;
@@ -57,7 +60,7 @@ public class Knife : MonoBehaviour
         timeBetweenAttacks += Time.deltaTime;
         if (timeBetweenAttacks >= 2) timeBetweenAttacks = 2;
 
-        if (Input.GetMouseButton(0) && timeBetweenAttacks >= defaultTimeBetweenAttacks && !PauseMenu.gameIsPaused && !itemList.isOpened)
+        if (timeBetweenAttacks >= defaultTimeBetweenAttacks && !FindObjectOfType<PauseMenu>().isGamePaused && !itemList.isOpened && InputManager.INPUT.Player.Shoot.IsPressed())
         {
             animator.Play("Slash0" + UnityEngine.Random.Range(1, 5), 0, 0f);
             Slash();
@@ -65,7 +68,7 @@ public class Knife : MonoBehaviour
             timeBetweenAttacks = 0;
         }
 
-        if (Input.GetMouseButton(0) && timeBetweenAttacks >= 0 && playerManager.staminaCanDash && !PauseMenu.gameIsPaused && !itemList.isOpened)
+        if (timeBetweenAttacks >= 0 && !FindObjectOfType<PauseMenu>().isGamePaused && !itemList.isOpened && InputManager.INPUT.Player.Shoot.IsPressed())
         {
             if (canDoubleSlash)
             {
@@ -79,7 +82,19 @@ public class Knife : MonoBehaviour
 
     void Slash()
     {
-        CinemachineShake.Instance.ShakeCamera(1.5f, .1f);
+        Utils.PlaySoundWithNoPitch(audioSource, knifeAttackSFX);
+
+        if (!Physics.Raycast(weaponCamera.transform.position, weaponCamera.transform.forward, out RaycastHit hit, range, layerMask))
+            return;
+
+        // Flesh (an enemy or a ragdoll) bleeds, anything else sparks.
+        EnemyBase enemy = hit.collider.GetComponentInParent<EnemyBase>();
+        Ragdoll ragdoll = hit.collider.GetComponentInParent<Ragdoll>();
+
+        if (enemy != null) enemy.DamageEnemy(damage);
+        if (ragdoll != null) ragdoll.DamageRagdoll(damage);
+
+        Instantiate(enemy != null || ragdoll != null ? bloodParticles : knifeSpark, hit.point, Quaternion.LookRotation(hit.normal));
     }
 
     void SetCanDoubleSlashTrue() => canDoubleSlash = true;

@@ -1,6 +1,5 @@
-using Renrafen.Cam;
+using Renrafen.Input;
 using Renrafen.UI;
-using Renrafen.Weapons.Types;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.Rendering;
@@ -13,20 +12,27 @@ namespace Renrafen.Weapons
         public Material shellParticleMaterial;
         public Material piercingBulletParticleMaterial;
         public ParticleSystemRenderer particleRenderer;
+        public float particleMoveSpeed = 10;
 
-        public override void Awake()
+        public override void OnEnable()
         {
-            base.Awake();
+            base.OnEnable();
 
-            cachedShotRange = shotRange;
-            cachedDamage = damage;
-
-            InputManager.Events.OnFire += (context) => StartFire(context, () => instantShot?.Invoke(bulletSpread));
-            InputManager.Events.OnAltFire += (_) => StartFire(_, () => StartCoroutine(ShootDelay()));
-            InputManager.Events.OnReload += InputManager.Input.Gun.Fire.WasPressedThisFrame() ? (_) => { } : _ => Reload();
-
-            ResetAmmoCount();
+            InputManager.INPUT.Player.Shoot.performed += OnFire;
+            InputManager.INPUT.Player.AlternateFire.performed += OnAltFire;
         }
+
+        public override void OnDisable()
+        {
+            base.OnDisable();
+
+            InputManager.INPUT.Player.Shoot.performed -= OnFire;
+            InputManager.INPUT.Player.AlternateFire.performed -= OnAltFire;
+        }
+
+        private void OnFire(InputAction.CallbackContext context) => Shoot();
+
+        private void OnAltFire(InputAction.CallbackContext context) => alternateFire.Fire();
 
         public override void Update()
         {
@@ -43,9 +49,8 @@ namespace Renrafen.Weapons
                     particleRenderer.transform.localPosition.y, 0),
                 Time.deltaTime * particleMoveSpeed);
 
-            // && binds before ||, so the piercing material shows for a piercing shotgun that hit,
-            // and for any weapon while ableToShoot is false.
-            particleRenderer.material = (weapon == WeaponType.PiercingShotgun && firedHit || ableToShoot == false)
+            // The piercing material shows while the shotgun carries its piercing attachment.
+            particleRenderer.material = (additionalAmmoType == AdditionalAmmoType.PiercingBullets && HasAttachment)
                 ? piercingBulletParticleMaterial
                 : shellParticleMaterial;
         }

@@ -1,6 +1,6 @@
-using Renrafen.Cam;
+using Renrafen.Input;
+using Renrafen.Player;
 using Renrafen.UI;
-using Renrafen.Weapons.Types;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.Rendering;
@@ -17,81 +17,81 @@ namespace Renrafen.Weapons
         public bool hasSensitivityChanged;
         public MeshRenderer meshRenderer;
 
+        private bool zoomMouseLook;
+        private bool isZoomed;
+        private float defaultFOV;
+
         public override void Awake()
         {
             base.Awake();
 
-            cachedShotRange = shotRange;
-            cachedDamage = damage;
+            animator.transform.localPosition = new(0.01f, 0.41f, 0.01f);
+        }
 
-            InputManager.Events.OnFire += (context) => StartFire(context, () => 
-            { 
-                inputFire?.Invoke(); 
-                UIManager.MessageDisplay.Hide();
-                StartCoroutine(ShootDelay()); 
-            });
+        public override void OnEnable()
+        {
+            base.OnEnable();
 
-            InputManager.Events.OnAltFire += (context) =>
-            {
-                // The upgrade level is refreshed on every alt-fire event, before StartFire is
-                // called.
-                GetUpgradeLevel();
-
-                StartFire(context, () =>
-                {
-                    inputFire?.Invoke();
-
-                    // Only the first zoom sets the divisor to 2.8. While hasSensitivityChanged
-                    // stays true, later values are kept.
-                    if(!hasSensitivityChanged)
-                    {
-                        sensitivityDivisor = 2.8f;
-                        hasSensitivityChanged = true;
-                    }
-
-                    zoomMouseLook = true;
-                    cursorImage.enabled = false;
-                    recoilCurve.overrideShow = true;
-
-                    // Scope effects apply only when the camera accepts the zoom.
-                    if(CameraManager.GetCamera.ZoomTo(this) == true)
-                        ZoomIn(muzzleFlash.emission);
-                });
-            };
-
-            InputManager.Events.OnReload += InputManager.Input.Gun.Fire.WasPressedThisFrame() ? (_) => { } : _ => Reload();
-
-            weaponAnimator.transform.localPosition = new(0.01f, 0.41f, 0.01f);
-
-            ResetAmmoCount();
+            InputManager.INPUT.Player.Shoot.performed += OnFire;
+            InputManager.INPUT.Player.AlternateFire.performed += OnAltFire;
+            InputManager.INPUT.Player.AlternateFire.canceled += OnAltFireCanceled;
         }
 
         public override void OnDisable()
         {
             base.OnDisable();
 
-            // Sensitivity is restored only while a camera exists and holds a sniper rifle.
-            if (CameraManager.GetCamera == null)
+            InputManager.INPUT.Player.Shoot.performed -= OnFire;
+            InputManager.INPUT.Player.AlternateFire.performed -= OnAltFire;
+            InputManager.INPUT.Player.AlternateFire.canceled -= OnAltFireCanceled;
+
+            // Puts the view and sensitivity back when the rifle is put away while zoomed.
+            OnAltFireCanceled(default);
+        }
+
+        private void OnFire(InputAction.CallbackContext context) => Shoot();
+
+        private void OnAltFire(InputAction.CallbackContext context)
+        {
+            if (isZoomed)
                 return;
 
-            if (CameraManager.GetCamera.currentGun is SniperRifle == false)
+            // Only the first zoom sets the divisor to 2.8. While hasSensitivityChanged
+            // stays true, later values are kept.
+            if(!hasSensitivityChanged)
+            {
+                sensitivityDivisor = 2.8f;
+                hasSensitivityChanged = true;
+            }
+
+            zoomMouseLook = true;
+            isZoomed = true;
+
+            PlayerLook look = playerManager.PlayerLook;
+            defaultFOV = look.playerCamera.fieldOfView;
+            look.playerCamera.fieldOfView = zoomFOV;
+            look.lookSensitivity /= sensitivityDivisor;
+
+            ZoomIn(muzzleFlash.emission);
+        }
+
+        private void OnAltFireCanceled(InputAction.CallbackContext context)
+        {
+            if (!isZoomed)
                 return;
 
-            if(CameraManager.GetCamera.GetFOV() != 30)  
-                CameraManager.GetCamera.mouseLook.sensitivity *= 9;
+            isZoomed = false;
 
-            CameraManager.GetCamera.mouseLook.ivSensitivityDivisor = 0;
+            PlayerLook look = playerManager.PlayerLook;
+            look.playerCamera.fieldOfView = defaultFOV;
+            look.lookSensitivity *= sensitivityDivisor;
+
+            ZoomOut(muzzleFlash.emission);
         }
 
         public override void Update()
         {
             base.Update();
-
-            if (!CameraManager.GetCamera)
-                return;
-
-            if (CameraManager.GetCamera.currentGun is SniperRifle == false)
-                return;
 
             // Below level 2, including -1, the base zoom applies. Level 2 matches no branch and
             // keeps the current values. Higher levels narrow the view and speed up the zoom; level
@@ -155,6 +155,7 @@ namespace Renrafen.Weapons
         {
             meshRenderer.enabled = true;
             Volume raycastAlert = GameObject.Find("Raycast Alert").GetComponent<Volume>();
+            raycastAlert.weight = 0;
             muzzleEmission.enabled = true;
         }
     }

@@ -6,7 +6,6 @@ using TMPro;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using FMODUnity;
-using Steamworks;
 using UnityEngine.AI;
 using FMOD.Studio;
 using Renrafen.Utilities;
