@@ -41,12 +41,12 @@ namespace Renrafen.Weapons
         {
             base.OnDisable();
 
+            // Puts the view and sensitivity back when the rifle is put away while zoomed.
+            OnAltFireCanceled(default);
+
             InputManager.INPUT.Player.Shoot.performed -= OnFire;
             InputManager.INPUT.Player.AlternateFire.performed -= OnAltFire;
             InputManager.INPUT.Player.AlternateFire.canceled -= OnAltFireCanceled;
-
-            // Puts the view and sensitivity back when the rifle is put away while zoomed.
-            OnAltFireCanceled(default);
         }
 
         private void OnFire(InputAction.CallbackContext context) => Shoot();
