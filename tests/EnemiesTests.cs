@@ -1,0 +1,324 @@
+// Jobs 9 and 10: enemies (Tentacle, Ragdoll, EnemyBase), melee and guns (Knife, Shotgun, SniperRifle).
+using System;
+using System.Linq;
+using System.Reflection;
+using Il2CppInterop.Runtime;
+using Renrafen;
+using Renrafen.Data;
+using Renrafen.Enemy;
+using Renrafen.Enemy.Projectiles;
+using Renrafen.Input;
+using Renrafen.Player;
+using Renrafen.UI.Items;
+using Renrafen.UI.Menus;
+using Renrafen.Weapons;
+using Renrafen.Weapons.AlternateFire;
+using UnityEngine;
+using UnityEngine.Rendering;
+using Xunit;
+
+[Collection("Engine")]
+public class EnemiesTests
+{
+    static void Set(object target, string name, object value)
+    {
+        for (Type t = target.GetType(); t != null; t = t.BaseType)
+        {
+            FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+            if (field != null) { field.SetValue(target, value); return; }
+            PropertyInfo property = t.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+            if (property != null) { property.SetValue(target, value); return; }
+        }
+        throw new MissingMemberException(name);
+    }
+
+    static GameObject Inactive(string name)
+    {
+        var go = new GameObject(name);
+        go.SetActive(false);
+        return go;
+    }
+
+    static int Count(string name) => EngineHost.AllObjects().Count(g => g.name == name);
+
+    static int Calls(string method) => IL2CPP.CallsTo(method).Count;
+
+    static PlayerManager Player()
+    {
+        GameObject player = Inactive("Player");
+        PlayerManager manager = player.AddComponent<PlayerManager>();
+        PlayerLook look = player.AddComponent<PlayerLook>();
+        look.playerCamera = new GameObject("Main Camera").AddComponent<Camera>();
+        look.lookSensitivity = 28f;
+        Set(manager, "PlayerLook", look);
+        return manager;
+    }
+
+    static Tentacle Tentacle(int health, PlayerManager target)
+    {
+        GameObject skull = Inactive("Skull");
+        skull.AddComponent<TentacleProjectile>();
+        GameObject go = Inactive("Tentacle");
+        go.AddComponent<Light>();
+        go.AddComponent<SphereCollider>();
+        Tentacle tentacle = go.AddComponent<Tentacle>();
+        tentacle.enemyHealth = health;
+        tentacle.enemyDamage = new EnemyDifficultyStats();
+        tentacle.playerManager = target;
+        Set(tentacle, "projectileObject", skull);
+        Set(tentacle, "projectileSpawnPoint", new GameObject("Spawn Point").transform);
+        go.SetActive(true);
+        return tentacle;
+    }
+
+    static Ragdoll Ragdoll(int health, int gibsToSpawn, int kinds)
+    {
+        GameObject go = Inactive("Ragdoll");
+        Transform pelvis = new GameObject("Pelvis").transform;
+        pelvis.SetParent(go.transform, false);
+        pelvis.localPosition = new Vector3(0, 1, 0);
+        Ragdoll ragdoll = go.AddComponent<Ragdoll>();
+        Set(ragdoll, "ragdollHealth", health);
+        Set(ragdoll, "gibsToSpawn", gibsToSpawn);
+        Set(ragdoll, "pelvis", pelvis);
+        Set(ragdoll, "gibs", Enumerable.Range(0, kinds).Select(i => Inactive("Gib")).ToArray());
+        go.SetActive(true);
+        return ragdoll;
+    }
+
+    static Knife Knife()
+    {
+        new GameObject("Input System").AddComponent<InputManager>();
+        new GameObject("Pause Menu").AddComponent<PauseMenu>();
+        GameObject go = Inactive("Knife");
+        Knife knife = go.AddComponent<Knife>();
+        knife.damage = 35;
+        knife.range = 2f;
+        knife.defaultTimeBetweenAttacks = 0.5f;
+        knife.weaponCamera = new GameObject("Weapon Camera").AddComponent<Camera>();
+        knife.audioSource = go.AddComponent<AudioSource>();
+        knife.animator = go.AddComponent<Animator>();
+        knife.ammoText = new GameObject("Ammo Text").AddComponent<TMPro.TextMeshProUGUI>();
+        knife.itemList = new GameObject("Item List").AddComponent<ItemList>();
+        knife.bloodParticles = Inactive("Blood");
+        knife.knifeSpark = Inactive("Spark");
+        go.SetActive(true);
+        return knife;
+    }
+
+    static RaycastHit Hit(Collider collider, float distance) =>
+        new RaycastHit { collider = collider, distance = distance, point = Vector3.one, normal = Vector3.up };
+
+    [Fact]
+    public void Job9_TentacleAttacksItsTargetAfterTheDelayAndAnnouncesOneKill()
+    {
+        EngineHost.Reset();
+        new GameObject("Game Manager").AddComponent<GameManager>();
+        PlayerManager player = Player();
+        Tentacle tentacle = Tentacle(40, player);
+        EngineHost.RunFrame();
+        Assert.Equal(EnemyBase.AIState.Attack, tentacle.state);
+
+        tentacle.Attack();
+        EngineHost.RunSeconds(0.45f);
+        Assert.Equal(0, Count("Skull(Clone)"));
+        EngineHost.RunSeconds(0.1f);
+        var spawned = EngineHost.AllObjects().Where(g => g.name == "Skull(Clone)").ToList();
+        Assert.Equal(tentacle.projectileAmount, spawned.Count);
+        Assert.All(spawned, g => Assert.Same(player, g.GetComponent<TentacleProjectile>().playerManager));
+
+        int before = Calls("IncreaseKillCount_Public_Void_0");
+        tentacle.KillTentacle();
+        tentacle.KillTentacle();
+        EngineHost.RunFrame();
+        Assert.Equal(1, Calls("IncreaseKillCount_Public_Void_0") - before);
+        Assert.Equal(0, tentacle.enemyHealth);
+        Assert.Equal(EnemyBase.AIState.Dead, tentacle.state);
+    }
+
+    [Theory]
+    [InlineData(10, true, EnemyBase.AIState.Attack)]
+    [InlineData(10, false, EnemyBase.AIState.Idle)]
+    [InlineData(0, true, EnemyBase.AIState.Dead)]
+    public void TentacleStateFollowsHealthAndTarget(int health, bool hasTarget, EnemyBase.AIState expected)
+    {
+        EngineHost.Reset();
+        Tentacle tentacle = Tentacle(health, hasTarget ? Player() : null);
+        Assert.Equal(expected, tentacle.SetAIState());
+    }
+
+    [Theory]
+    [InlineData(0, true)]
+    [InlineData(10, false)]
+    public void TentacleWithoutHealthOrTargetSpawnsNothing(int health, bool hasTarget)
+    {
+        EngineHost.Reset();
+        Tentacle tentacle = Tentacle(health, hasTarget ? Player() : null);
+        tentacle.Attack();
+        EngineHost.RunSeconds(1f);
+        Assert.Equal(0, Count("Skull(Clone)"));
+    }
+
+    [Fact]
+    public void RagdollBreaksIntoItsGibsOnlyWhenItsHealthRunsOut()
+    {
+        EngineHost.Reset();
+        Ragdoll ragdoll = Ragdoll(30, 2, 2);
+        ragdoll.DamageRagdoll(20);
+        EngineHost.RunFrame();
+        Assert.Equal(0, Count("Gib(Clone)"));
+        Assert.False(ragdoll.IsDestroyed);
+
+        ragdoll.DamageRagdoll(20);
+        EngineHost.RunFrame();
+        var gibs = EngineHost.AllObjects().Where(g => g.name == "Gib(Clone)").ToList();
+        Assert.Equal(2, gibs.Count);
+        Assert.All(gibs, g => Assert.Equal(new Vector3(0, 1, 0), g.transform.position));
+        Assert.True(ragdoll.IsDestroyed);
+        Assert.True(ragdoll == null);
+    }
+
+    [Fact]
+    public void RagdollSavedAsDestroyedIsRemovedAndGivesItsEntityId()
+    {
+        EngineHost.Reset();
+        Ragdoll ragdoll = Ragdoll(30, 5, 1);
+        SaveableEntity entity = ragdoll.gameObject.AddComponent<SaveableEntity>();
+        entity.id = "ragdoll-3";
+        Set(ragdoll, "savableEntity", entity);
+        Assert.Equal("ragdoll-3", ragdoll.GetDestroyableID());
+
+        ragdoll.Destroy();
+        EngineHost.RunFrame();
+        Assert.True(ragdoll.IsDestroyed);
+        Assert.True(ragdoll == null);
+        Assert.Equal(0, Count("Gib(Clone)"));
+    }
+
+    [Fact]
+    public void Job10_KnifeReadsItsInputOnlyWhenFreeAndSlashDamagesWhatItsRayHits()
+    {
+        EngineHost.Reset();
+        Knife knife = Knife();
+        Assert.Equal("INF", knife.ammoText.text);
+        int before = Calls("get_Shoot_Public_get_InputAction_0");
+        EngineHost.RunFrame();
+        Assert.True(Calls("get_Shoot_Public_get_InputAction_0") > before);
+        knife.gameObject.SetActive(false);
+
+        Tentacle enemy = Tentacle(100, null);
+        Collider body = enemy.GetComponent<SphereCollider>();
+        Physics.NextHits.Enqueue(Hit(body, 1.5f));
+        EngineHost.Send(knife, "Slash");
+        Assert.Equal(65, enemy.enemyHealth);
+        Assert.Equal(1, Count("Blood(Clone)"));
+    }
+
+    [Theory]
+    [InlineData(true, false)]
+    [InlineData(false, true)]
+    public void KnifeDoesNotReadItsAttackWhilePausedOrTheItemListIsOpen(bool paused, bool listOpen)
+    {
+        EngineHost.Reset();
+        Knife knife = Knife();
+        UnityEngine.Object.FindObjectOfType<PauseMenu>().isGamePaused = paused;
+        knife.itemList.isOpened = listOpen;
+        int before = Calls("get_Shoot_Public_get_InputAction_0");
+        EngineHost.RunFrames(40);
+        Assert.Equal(before, Calls("get_Shoot_Public_get_InputAction_0"));
+    }
+
+    [Fact]
+    public void KnifeSlashSparksOnObstaclesBreaksRagdollsAndMissesBeyondItsRange()
+    {
+        EngineHost.Reset();
+        Knife knife = Knife();
+        knife.gameObject.SetActive(false);
+        Collider wall = new GameObject("Wall").AddComponent<BoxCollider>();
+        Ragdoll ragdoll = Ragdoll(30, 1, 1);
+        Collider limb = ragdoll.gameObject.AddComponent<BoxCollider>();
+
+        Physics.NextHits.Enqueue(Hit(wall, 1f));
+        EngineHost.Send(knife, "Slash");
+        Physics.NextHits.Enqueue(Hit(limb, 3f));
+        EngineHost.Send(knife, "Slash");
+        Assert.Equal(1, Count("Spark(Clone)"));
+        Assert.Equal(0, Count("Blood(Clone)"));
+
+        Physics.NextHits.Enqueue(Hit(limb, 1f));
+        EngineHost.Send(knife, "Slash");
+        EngineHost.RunFrame();
+        Assert.Equal(1, Count("Gib(Clone)"));
+        Assert.True(ragdoll == null);
+    }
+
+    [Fact]
+    public void EnemyDiesWhenDamageTakesItsHealth()
+    {
+        EngineHost.Reset();
+        Tentacle enemy = Tentacle(30, null);
+        enemy.DamageEnemy(20);
+        Assert.False(enemy.IsDestroyed);
+        enemy.DamageEnemy(20);
+        EngineHost.RunFrame();
+        Assert.True(enemy.IsDestroyed);
+        Assert.True(enemy == null);
+    }
+
+    [Fact]
+    public void ShotgunFireAndAlternateFireReachTheGameThroughGun()
+    {
+        EngineHost.Reset();
+        new GameObject("Input System").AddComponent<InputManager>();
+        GameObject go = Inactive("Shotgun");
+        Shotgun shotgun = go.AddComponent<Shotgun>();
+        AlternateFireShotgun alternate = go.AddComponent<AlternateFireShotgun>();
+        shotgun.alternateFire = alternate;
+        int reads = Calls("get_Shoot_Public_get_InputAction_0");
+        go.SetActive(true);
+        Assert.True(Calls("get_Shoot_Public_get_InputAction_0") > reads);
+
+        EngineHost.Send(shotgun, "OnFire", new object[] { null });
+        EngineHost.Send(shotgun, "OnAltFire", new object[] { null });
+        Assert.Equal(shotgun.Pointer, IL2CPP.CallsTo("Shoot_Protected_Virtual_New_Void_0")[^1].Receiver);
+        Assert.Equal(alternate.Pointer, IL2CPP.CallsTo("Fire_Public_Virtual_Void_0")[^1].Receiver);
+    }
+
+    [Fact]
+    public void SniperZoomChangesTheViewAndIsUndoneOnZoomOutAndOnPuttingItAway()
+    {
+        EngineHost.Reset();
+        new GameObject("Input System").AddComponent<InputManager>();
+        GameObject alert = new GameObject("Raycast Alert");
+        Volume volume = alert.AddComponent<Volume>();
+        alert.AddComponent<Animation>();
+        PlayerManager player = Player();
+        GameObject go = Inactive("Sniper Rifle");
+        SniperRifle sniper = go.AddComponent<SniperRifle>();
+        sniper.animator = go.AddComponent<Animator>();
+        sniper.muzzleFlash = go.AddComponent<ParticleSystem>();
+        sniper.meshRenderer = go.AddComponent<MeshRenderer>();
+        sniper.playerManager = player;
+        go.SetActive(true);
+        EngineHost.RunFrame();
+        PlayerLook look = player.PlayerLook;
+
+        EngineHost.Send(sniper, "OnAltFire", new object[] { null });
+        EngineHost.Send(sniper, "OnAltFire", new object[] { null });
+        Assert.Equal(sniper.zoomFOV, look.playerCamera.fieldOfView);
+        Assert.Equal(10f, look.lookSensitivity, 3);
+        Assert.Equal(1f, volume.weight);
+        Assert.False(sniper.meshRenderer.enabled);
+
+        EngineHost.Send(sniper, "OnAltFireCanceled", new object[] { null });
+        Assert.Equal(60f, look.playerCamera.fieldOfView);
+        Assert.Equal(28f, look.lookSensitivity, 3);
+        Assert.Equal(0f, volume.weight);
+        Assert.True(sniper.meshRenderer.enabled);
+
+        EngineHost.Send(sniper, "OnAltFire", new object[] { null });
+        go.SetActive(false);
+        Assert.Equal(60f, look.playerCamera.fieldOfView);
+        Assert.Equal(28f, look.lookSensitivity, 3);
+    }
+}
