@@ -176,11 +176,19 @@ static class EnemiesJobs
         GameObject shotgunObject = Inactive("Shotgun");
         Shotgun shotgun = shotgunObject.AddComponent<Shotgun>();
         shotgun.alternateFire = shotgunObject.AddComponent<AlternateFireShotgun>();
+        var shells = new GameObject("Shells");
+        shells.transform.SetParent(shotgunObject.transform, false);
+        shells.transform.localPosition = new Vector3(0, 0, 1);
+        shotgun.particleRenderer = shells.AddComponent<ParticleSystemRenderer>();
+        shotgun.shellParticleMaterial = new Material { name = "shell" };
+        shotgun.piercingBulletParticleMaterial = new Material { name = "piercing" };
         shotgunObject.SetActive(true);
         Say($"Shotgun enabled: Gun.OnEnable reached the host {Calls("OnEnable_Protected_Virtual_New_Void_0")} time(s), its fire input is the host's INPUT.Player.Shoot");
         EngineHost.Send(shotgun, "OnFire", new object[] { null });
         EngineHost.Send(shotgun, "OnAltFire", new object[] { null });
         Say($"fire -> Gun.Shoot reached the host {Calls("Shoot_Protected_Virtual_New_Void_0")} time(s); alternate fire -> AlternateFireShotgun.Fire {Calls("Fire_Public_Virtual_Void_0")} time(s)");
+        EngineHost.RunFrames(10);
+        Say($"Shotgun frames: shell particles eased to z {shells.transform.localPosition.z:0.00}, material {shotgun.particleRenderer.material.name} (piercing attachment, asked of the host: {shotgun.HasAttachment})");
         shotgunObject.SetActive(false);
 
         GameObject alert = new GameObject("Raycast Alert");
