@@ -22,6 +22,7 @@ static class Program
         SharedInput();
         Utilities();
         Proxies();
+        EnemiesJobs.Run();
     }
 
     static void Say(string text) => Console.WriteLine(text);
