@@ -569,13 +569,24 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {
-    public class Il2CppArrayBase<T> : Il2CppObjectBase
+    public class Il2CppArrayBase<T> : Il2CppObjectBase, IEnumerable<T>
     {
-        internal readonly T[] items;
+        internal readonly T[] items = Array.Empty<T>();
 
         public Il2CppArrayBase(IntPtr pointer) : base(pointer) { }
 
         protected Il2CppArrayBase(T[] items) : base(IL2CPP.NewBlock(IntPtr.Zero, true)) { this.items = items; }
+
+        public int Length => items.Length;
+
+        public T this[int index]
+        {
+            get => items[index];
+            set => items[index] = value;
+        }
+
+        public IEnumerator<T> GetEnumerator() => ((IEnumerable<T>)items).GetEnumerator();
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
 
         public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer) =>
             pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppArrayBase<T>>(pointer);
