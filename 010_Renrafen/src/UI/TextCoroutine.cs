@@ -1,5 +1,6 @@
 using System.Collections;
 using Renrafen.EventSystem;
+using Renrafen.Input;
 using Renrafen.Utilities;
 using TMPro;
 using UnityEngine;
@@ -29,11 +30,11 @@ namespace Renrafen.UI
 
         void OnEnable()
         {
-            gameEvent._RaiseAction += OnRaiseAction;
+            InputManager.INPUT.UI.Continue.performed += OnRaiseAction;
         }
         void OnDisable()
         {
-            gameEvent._RaiseAction -= OnRaiseAction;
+            InputManager.INPUT.UI.Continue.performed -= OnRaiseAction;
         }
         private void OnRaiseAction(InputAction.CallbackContext ctx)
         {
@@ -44,7 +45,7 @@ namespace Renrafen.UI
         }
         void Update()
         {
-            try { storyText.text = textAreaAsset.Text; } catch { }
+            try { storyText.text = textAreaAsset.textArea; } catch { }
             StartCoroutine(EnumerateText());
         }
 
@@ -62,7 +63,7 @@ namespace Renrafen.UI
                     continuePromptText.text = "";
                     continuePrompt.SetActive(false);
                     canContinue = false;
-                    textAreaAsset._text = storyText.text;
+                    textAreaAsset.textArea = storyText.text;
                     storyText.text = "";
                     yield break;
                 }

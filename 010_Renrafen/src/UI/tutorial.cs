@@ -33,13 +33,13 @@ namespace Renrafen.UI
 			for (int i = 0; i < tutorialTexts.Count; i++)
 			{
 				string newText = tutorialTexts[i];
-				newText = newText.Replace("{AimRusher}", InputManager.Instance.Aim_Rusher.ToString());
-				newText = newText.Replace("{AimUmbra}", InputManager.Instance.Aim_Umbra.ToString());
-				newText = newText.Replace("{Shoot}", InputManager.Instance.Shoot.ToString());
-				newText = newText.Replace("{RusherActive}", InputManager.Instance.Rusher_Active.ToString());
-				newText = newText.Replace("{RusherHeal}", InputManager.Instance.Rusher_Heal.ToString());
-				newText = newText.Replace("{UmbraActive}", InputManager.Instance.Umbra_Active.ToString());
-				newText = newText.Replace("{UmbraReload}", InputManager.Instance.Umbra_Reload.ToString());
+				newText = newText.Replace("{AlternateFire}", InputManager.GetBindingName("AlternateFire", 0));
+				newText = newText.Replace("{Knife}", InputManager.GetBindingName("Knife", 0));
+				newText = newText.Replace("{Shoot}", InputManager.GetBindingName("Shoot", 0));
+				newText = newText.Replace("{Interact}", InputManager.GetBindingName("Interact", 0));
+				newText = newText.Replace("{Crouch}", InputManager.GetBindingName("Crouch", 0));
+				newText = newText.Replace("{Jump}", InputManager.GetBindingName("Jump", 0));
+				newText = newText.Replace("{Flashlight}", InputManager.GetBindingName("Flashlight", 0));
 				tutorialTexts[i] = newText;
 			}
 		}
