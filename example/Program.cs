@@ -12,6 +12,7 @@ static class Program
     static void Main()
     {
         SharedInput();
+        PlayerJobs.Run();
         Proxies();
     }
 

@@ -1,4 +1,5 @@
 using Renrafen;
+using Renrafen.Input;
 using Renrafen.UI.Menus;
 using Renrafen.Utilities;
 using FMODUnity;
@@ -51,8 +52,8 @@ namespace Renrafen.Player
         public bool godMode;
         public GameObject playerHUD;
 
-        public static readonly int MAX_PLAYER_HEALTH;
-        public static readonly int MAX_PLAYER_ARMOR;
+        public static readonly int MAX_PLAYER_HEALTH = 200;
+        public static readonly int MAX_PLAYER_ARMOR = 200;
 
         public InputMaster input;
         public Vignette vignette;
@@ -66,11 +67,11 @@ namespace Renrafen.Player
         public GameManager gameManager;
         public Animator levelNameTextAnimator;
 
-        public bool IsPlayerMenuActive { get; }
+        public bool IsPlayerMenuActive { get; private set; }
 
         public bool IsDead { get; private set; }
 
-        public Vignette Vignette { get; }
+        public Vignette Vignette { get; private set; }
 
         public CharacterController PlayerControler { get; private set; }
 
@@ -88,22 +89,47 @@ namespace Renrafen.Player
 
         public void Awake()
         {
+            PlayerControler = GetComponent<CharacterController>();
+            PlayerCrouching = GetComponent<PlayerCrouching>();
+            PlayerFootsteps = GetComponent<PlayerFootsteps>();
+            PlayerMovement = GetComponent<PlayerMovement>();
+            PlayerLook = GetComponentInChildren<PlayerLook>();
+            Objective = FindObjectOfType<Renrafen.UI.Objectives.ObjectiveManager>();
+            PlayerCamera = GetComponentInChildren<Camera>();
+            Vignette = vignette;
+            input = InputManager.INPUT;
+            playerHealth = defaultPlayerHealth;
+            playerArmor = defaultPlayerArmor;
         }
 
         public void Start()
         {
+            playerMenu.SetActive(false);
+            deathScreen.SetActive(false);
         }
 
         public void OnEnable()
         {
+            input.Player.PlayerMenu.performed += OnEnableFirstAction;
+            input.Player.Burp.performed += OnEnableSecondAction;
         }
 
         public void OnDisable()
         {
+            input.Player.PlayerMenu.performed -= OnEnableFirstAction;
+            input.Player.Burp.performed -= OnEnableSecondAction;
         }
 
         public void Update()
         {
+            playerHealth = Mathf.Clamp(playerHealth, 0, MAX_PLAYER_HEALTH);
+            playerArmor = Mathf.Clamp(playerArmor, 0, MAX_PLAYER_ARMOR);
+            healthText.text = playerHealth.ToString();
+            healthText.color = playerHealth > defaultPlayerHealth ? bonusTextColor : healthTextColor;
+            armorText.text = playerArmor.ToString();
+            armorText.color = playerArmor > defaultPlayerArmor ? bonusTextColor : armorTextColor;
+            if (playerHealth <= 0 && !godMode)
+                Die();
         }
 
         public void OnDrawGizmos()
@@ -112,19 +138,34 @@ namespace Renrafen.Player
 
         public void TogglePlayMenu()
         {
+            IsPlayerMenuActive = !IsPlayerMenuActive;
+            playerMenu.SetActive(IsPlayerMenuActive);
+            Time.timeScale = IsPlayerMenuActive ? 0f : 1f;
         }
 
         public virtual Il2CppSystem.Object SaveState()
         {
-            return null;
+            return new PlayerData { health = playerHealth, armor = playerArmor, playerTransform = new SerializableTransform(transform) };
         }
 
         public virtual void LoadState(Il2CppSystem.Object state)
         {
+            PlayerData data = (PlayerData)state;
+            playerHealth = data.health;
+            playerArmor = data.armor;
+            SerializableVector position = data.playerTransform.position;
+            SerializableQuaternion rotation = data.playerTransform.rotation;
+            transform.position = new Vector3(position.x, position.y, position.z);
+            transform.rotation = new Quaternion(rotation.x, rotation.y, rotation.z, rotation.w);
         }
 
         public void Die()
         {
+            if (IsDead)
+                return;
+            IsDead = true;
+            deathScreen.SetActive(true);
+            Utils.PlaySoundWithNoPitch(audioSource2D, deathSFX);
         }
 
         public void Burp()
@@ -141,18 +182,22 @@ namespace Renrafen.Player
 
         public void OnEnableFirstAction(UnityEngine.InputSystem.InputAction.CallbackContext ctx)
         {
+            TogglePlayMenu();
         }
 
         public void OnEnableSecondAction(UnityEngine.InputSystem.InputAction.CallbackContext ctx)
         {
+            Burp();
         }
 
         public void OnDisableFirstAction(UnityEngine.InputSystem.InputAction.CallbackContext ctx)
         {
+            TogglePlayMenu();
         }
 
         public void OnDisableSecondAction(UnityEngine.InputSystem.InputAction.CallbackContext ctx)
         {
+            Burp();
         }
     }
 }

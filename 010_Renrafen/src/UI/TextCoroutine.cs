@@ -43,7 +43,7 @@ namespace Renrafen.UI
                 breakEnumerator = true;
             else SkipAnimation();
         }
-        void Update()
+        void Start()
         {
             try { storyText.text = textAreaAsset.textArea; } catch { }
             StartCoroutine(EnumerateText());
@@ -58,7 +58,7 @@ namespace Renrafen.UI
         /// ienumerator which type writes text
         /// </summary>
         private IEnumerator EnumerateText() {
-            for (int i = 0; i < storyText.text.ToCharArray().Length; i++) {
+            for (int i = 0; ; i++) {
                 if (breakEnumerator) {
                     continuePromptText.text = "";
                     continuePrompt.SetActive(false);
@@ -71,6 +71,7 @@ namespace Renrafen.UI
                     continuePrompt.SetActive(true);
                     continuePromptText.text = "Press [Y] to continue...";
                     canContinue = true;
+                    yield return null;
                 }
                 else {
                     storyText.maxVisibleCharacters = i + 1;

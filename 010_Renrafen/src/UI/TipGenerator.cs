@@ -10,13 +10,12 @@ namespace Renrafen.UI
 public class TipGenerator : MonoBehaviour
 {
 
-	private TMP_Text tipsText;
-	private int lastTip;
-	private string[] tips;
+	public TMP_Text tipsText;
+	private int lastTip = -1;
+	public string[] tips;
 
 	private void OnEnable()
 	{
-		lastTip = -1;
 		int randomTip;
 		randomTip = UnityEngine.Random.Range(0, tips.Length);
 		while (randomTip == lastTip)

@@ -25,6 +25,11 @@ public class LevelCompleteMenu : MonoBehaviour
 
     public TMP_Text continuePromptText;
 
+    private void OnEnable()
+    {
+        StartCoroutine(TextToggle(0.5f));
+    }
+
     [HideFromIl2Cpp]
     private IEnumerator TextToggle(float timeBetweenToggles)
     {
