@@ -17,9 +17,15 @@ static class PlayerJobs
 {
     public static void Run()
     {
+        var before = EngineHost.AllObjects().ToList();
         PlayerManager player = PlayerState();
         PhotoMode(player);
         Story();
+        // The level ends: its objects go, so that the jobs after these start from their own scene.
+        foreach (GameObject go in EngineHost.AllObjects().Except(before).Where(g => g.transform.parent == null))
+            UnityEngine.Object.Destroy(go);
+        EngineHost.RunFrame();
+        Say("level objects removed (the exceptions above: the player's and the story's OnDisable ask the host for their inputs again)");
     }
 
     static void Say(string text) => Console.WriteLine(text);
