@@ -21,6 +21,7 @@ static class Program
     {
         SharedInput();
         Utilities();
+        PlayerJobs.Run();
         Proxies();
         EnemiesJobs.Run();
     }

@@ -1,5 +1,6 @@
 using System.Collections;
 using Renrafen.EventSystem;
+using Renrafen.Input;
 using Renrafen.Utilities;
 using TMPro;
 using UnityEngine;
@@ -29,11 +30,11 @@ namespace Renrafen.UI
 
         void OnEnable()
         {
-            gameEvent._RaiseAction += OnRaiseAction;
+            InputManager.INPUT.UI.Continue.performed += OnRaiseAction;
         }
         void OnDisable()
         {
-            gameEvent._RaiseAction -= OnRaiseAction;
+            InputManager.INPUT.UI.Continue.performed -= OnRaiseAction;
         }
         private void OnRaiseAction(InputAction.CallbackContext ctx)
         {
@@ -42,9 +43,9 @@ namespace Renrafen.UI
                 breakEnumerator = true;
             else SkipAnimation();
         }
-        void Update()
+        void Start()
         {
-            try { storyText.text = textAreaAsset.Text; } catch { }
+            try { storyText.text = textAreaAsset.textArea; } catch { }
             StartCoroutine(EnumerateText());
         }
 
@@ -57,12 +58,12 @@ namespace Renrafen.UI
         /// ienumerator which type writes text
         /// </summary>
         private IEnumerator EnumerateText() {
-            for (int i = 0; i < storyText.text.ToCharArray().Length; i++) {
+            for (int i = 0; ; i++) {
                 if (breakEnumerator) {
                     continuePromptText.text = "";
                     continuePrompt.SetActive(false);
                     canContinue = false;
-                    textAreaAsset._text = storyText.text;
+                    textAreaAsset.textArea = storyText.text;
                     storyText.text = "";
                     yield break;
                 }
@@ -70,6 +71,7 @@ namespace Renrafen.UI
                     continuePrompt.SetActive(true);
                     continuePromptText.text = "Press [Y] to continue...";
                     canContinue = true;
+                    yield return null;
                 }
                 else {
                     storyText.maxVisibleCharacters = i + 1;
