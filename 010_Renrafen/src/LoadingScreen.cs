@@ -14,10 +14,12 @@ namespace Renrafen
     {
         private void Awake()
         {
+            loadingSlider.value = 0f;
         }
 
         void Start()
         {
+            background.sprite = GetLoadingBackground();
         }
 
         #region -> Scene Loader
@@ -27,31 +29,35 @@ namespace Renrafen
 
         public static void LoadScene(string sceneName)
         {
-            SCENE_NAME = null;
+            SCENE_NAME = sceneName;
             Debug.Log("[Loading Scene: " + sceneName + "]");
-            Game.Instance.StartCoroutine(FindObjectOfType<LoadingScreen>().LoadingAsync(sceneName));
+            LoadingScreen screen = FindObjectOfType<LoadingScreen>();
+            screen.StartCoroutine(screen.LoadingAsync(sceneName));
         }
 
         public static void LoadScene(int sceneIndex)
         {
-            Debug.Log("[Loading Scene: " + SceneVanilla.GetSceneName(sceneIndex) + "]");
-            Game.Instance.StartCoroutine(FindObjectOfType<LoadingScreen>().LoadingAsync(sceneIndex));
+            Debug.Log("[Loading Scene: " + SceneUtility.GetScenePathByBuildIndex(sceneIndex) + "]");
+            LoadingScreen screen = FindObjectOfType<LoadingScreen>();
+            screen.StartCoroutine(screen.LoadingAsync(sceneIndex));
         }
 
         private void LoadMenu()
         {
+            LoadScene(SCENE_INDEX);
         }
 
         private IEnumerator LoadingAsync(int sceneIndex)
         {
             var operation = SceneManager.LoadSceneAsync(sceneIndex);
+            operation.allowSceneActivation = false;
 
             while (!operation.isDone)
             {
                 var progressValue = Mathf.Clamp01(operation.progress / 0.9f);
                 this.loadingSlider.value = progressValue;
 
-                if (operation.progress >= 0.9f && Input.anyKeyDown)
+                if (operation.progress >= 0.9f && UnityEngine.Input.anyKeyDown)
                 {
                     operation.allowSceneActivation = true;
                     yield break;
@@ -64,13 +70,14 @@ namespace Renrafen
         IEnumerator LoadingAsync(string sceneName)
         {
             var operation = SceneManager.LoadSceneAsync(sceneName);
+            operation.allowSceneActivation = false;
 
             while (!operation.isDone)
             {
                 var progressValue = Mathf.Clamp01(operation.progress / 0.9f);
                 this.loadingSlider.value = progressValue;
 
-                if (operation.progress >= 0.9f && Input.anyKeyDown)
+                if (operation.progress >= 0.9f && UnityEngine.Input.anyKeyDown)
                 {
                     operation.allowSceneActivation = true;
                     yield break;

@@ -2,8 +2,9 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.UI;
 using TMPro;
+using Renrafen.Data;
+using Renrafen.Input;
 
 namespace Renrafen.UI
 {
@@ -30,17 +31,24 @@ namespace Renrafen.UI
 
         public void OnEnable()
         {
-            
+            rebindButton.onClick.AddListener(AddBinding);
+            resetButton.onClick.AddListener(ResetBinding);
+            InputManager.REBIND_COMPLETE += UpdateUI;
+            InputManager.REBIND_CANCELED += UpdateUI;
+            LoadBinding();
         }
 
         public void OnDisable()
         {
-            
+            rebindButton.onClick.RemoveListener(AddBinding);
+            resetButton.onClick.RemoveListener(ResetBinding);
+            InputManager.REBIND_COMPLETE -= UpdateUI;
+            InputManager.REBIND_CANCELED -= UpdateUI;
         }
         
         public void OnValidate()
         {
-            
+            GetBindingInfo();
         }
         
         /// <summary>
@@ -49,7 +57,9 @@ namespace Renrafen.UI
         /// </summary>
         public void LoadBinding()
         {
-            
+            GetBindingInfo();
+            DataManager.LoadBindingOverride(ActionName, InputManager.INPUT);
+            UpdateUI();
         }
 
         /// <summary>
@@ -57,7 +67,7 @@ namespace Renrafen.UI
         /// </summary>
         public void GetBindingInfo()
         {
-            
+            ActionName = inputReference.action.name;
         }
 
         /// <summary>
@@ -65,7 +75,7 @@ namespace Renrafen.UI
         /// </summary>
         public void UpdateUI()
         {
-            
+            rebindText.text = InputManager.GetBindingName(ActionName, bindingIndex);
         }
 
         /// <summary>
@@ -73,7 +83,7 @@ namespace Renrafen.UI
         /// </summary>
         public void AddBinding()
         {
-            
+            InputManager.StartRebind(ActionName, bindingIndex, rebindText);
         }
 
         /// <summary>
@@ -81,7 +91,8 @@ namespace Renrafen.UI
         /// </summary>
         public void ResetBinding()
         {
-            
+            InputManager.ResetBinding(ActionName, bindingIndex);
+            UpdateUI();
         }
 
         /// <summary>
@@ -89,6 +100,13 @@ namespace Renrafen.UI
         /// </summary>
         public bool HasBindingConflict()
         {
+            InputAction action = inputReference.action;
+            string path = action.bindings[bindingIndex].effectivePath;
+            var actions = action.actionMap.actions;
+            for (int a = 0; a < actions.Count; a++)
+                for (int i = 0; i < actions[a].bindings.Count; i++)
+                    if ((actions[a] != action || i != bindingIndex) && actions[a].bindings[i].effectivePath == path)
+                        return true;
             return false;
         }
 

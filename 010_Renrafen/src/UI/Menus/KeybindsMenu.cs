@@ -1,3 +1,4 @@
+using Renrafen.Data;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
@@ -12,13 +13,13 @@ public class KeybindsMenu : MonoBehaviour, IScrollHandler
 
     private void OnDisable()
     {
-        actionMap.asset.SaveBindingOverridesAsJson();
+        DataManager.SaveBindingOverride(actionMap);
     }
     
     // Used to scroll with actual scrolling motion further to add consistency
     public virtual void OnScroll(UnityEngine.EventSystems.PointerEventData eventData)
     {
-        scrollBar.value -= Input.mouseScrollDelta.y * 0.35f;
+        scrollBar.value -= UnityEngine.Input.mouseScrollDelta.y * 0.35f;
     }
 
     public void ResetAllKeybinds()

@@ -7,12 +7,9 @@ using UnityEngine.SceneManagement;
 using UnityEngine.InputSystem;
 using UnityEngine.EventSystems;
 using TMPro;
-using Steamworks;
-using Renrafen.Saving;
+using Renrafen.Data;
 using Renrafen.Utilities;
-using Renrafen.UI.MButtons;
 using Renrafen.Input;
-using Renrafen.Entities;
 
 namespace Renrafen.UI.Menus
 {
@@ -28,6 +25,7 @@ namespace Renrafen.UI.Menus
         public GameObject[] menus;  //List of all different menus, Main and then different options menus.
         public GameObject[] optionMenus;
         public InputMaster Input;
+        private int state;
 
         private void Awake()
         {
@@ -35,7 +33,7 @@ namespace Renrafen.UI.Menus
             
             //Here we should check if there has been ANY save file created, REGARDLESS of whether the game has saved.
             //Enable contine button only if a save file exists, otherwise disable it. 
-            if (StoryManager.CheckAnyHasSave())
+            if (DataManager.GAME_DATA_EXISTS)
             {
                 continueButton.interactable = true;
             }
@@ -47,39 +45,37 @@ namespace Renrafen.UI.Menus
             versionText.SetText(Application.version);
 
             //Turns off pausing
-            PauseGame.SetPause(false);
+            Time.timeScale = 1f;
         }
 
         private void Start()
         {
             //Subscribe to the back button delegate.
-            HelperButton._goBack += GoBack;
+            Input.UI.Back.performed += GoBack;
         }
 
         private void OnEnable()
         {
-            //Subscribe to the scene transition end event.
-            SceneTransitions.transition_end += End;
-
             state = 0;
             Input = new InputMaster();
 
-            Input.Menu.Pause.Enable();
-            Input.Menu.Pause.performed += ctx => GoBack();
+            Input.UI.Pause.Enable();
+            Input.UI.Pause.performed += GoBack;
         }
 
         private void OnDisable()
         {
-            Input.Menu.Pause.Disable();
-            Input.Menu.Pause.performed -= ctx => GoBack(); 
+            Input.UI.Pause.Disable();
+            Input.UI.Pause.performed -= GoBack;
         }
 
         #region Button Functions
 
+        private void GoBack(InputAction.CallbackContext ctx) => GoBack();
+
         //Just go back to previou menu
         private void GoBack()
         {
-            SFXManager.PlaySound("Cancel");
             if (state == 0)
             {
                 return;
@@ -90,8 +86,8 @@ namespace Renrafen.UI.Menus
             }
             else
             {
-                ToggleMenu(state - 1);
-                EventSystem.current.SetSelectedGameObject(EventSystem.current.currentSelectedGameObject);
+                ToggleMenu(0);
+                UnityEngine.EventSystems.EventSystem.current.SetSelectedGameObject(UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject);
             }
 
         }
