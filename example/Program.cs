@@ -12,6 +12,7 @@ static class Program
     static void Main()
     {
         SharedInput();
+        MenusJobs.Run();
         Proxies();
     }
 
