@@ -64,7 +64,7 @@ static class MenusJobs
         Say($"row enabled: action '{keybind.ActionName}'; saved overrides asked of the host for "
             + $"'{IL2CPP.Il2CppStringToManaged(load.Args[0])}' on INPUT: {load.Args[1] == InputManager.INPUT.Pointer}");
         Say($"its binding name waits on INPUT.asset: reached the stand-in {Calls("get_asset_Public_get_InputActionAsset_0") - asset} time(s), "
-            + $"answered null, so the text stays '{keybind.rebindText.text}'");
+            + $"answered null (UpdateUI's exception logged above), so the text stays '{keybind.rebindText.text}'");
         try
         {
             keybind.rebindButton.Click();
@@ -121,7 +121,7 @@ static class MenusJobs
         Say($"opened: save check asked of the host {Calls("get_GAME_DATA_EXISTS_Public_Static_get_Boolean_0") - saveChecks} time(s), no save -> "
             + $"Continue interactable = {menu.continueButton.interactable}; version '{menu.versionText.text}'; "
             + $"timeScale {Time.timeScale}; selected '{EventSystem.current.currentSelectedGameObject.name}'");
-        Say($"Pause and Back inputs joined up to their host: UI.Pause asked {Calls("get_Pause_Public_get_InputAction_0")} time(s), "
+        Say($"Pause and Back inputs joined up to their host (OnEnable's and Start's exceptions logged above): UI.Pause asked {Calls("get_Pause_Public_get_InputAction_0")} time(s), "
             + $"UI.Back {Calls("get_Back_Public_get_InputAction_0")} time(s)");
         menu.ToggleMenu(1);
         menu.ToggleOptionsMenu(2);
@@ -161,7 +161,7 @@ static class MenusJobs
         Say($"LoadScene(\"Notre Dame\"): SCENE_NAME '{LoadingScreen.SCENE_NAME}', bar {string.Join(" ", bar)}, "
             + $"active scene still '{EngineHost.ActiveScene}'");
         EngineHost.TapKey("space");
-        Say($"a key at 90 % -> active scene '{EngineHost.ActiveScene}'");
+        Say($"a key at 90 % -> active scene '{EngineHost.ActiveScene}' (the main menu, leaving with the old scene, stopped at UI.Pause: logged above)");
 
         GameObject loading = UnityEngine.Object.FindObjectOfType<LoadingScreen>().gameObject;
         loading.SendMessage("LoadMenu");
