@@ -161,29 +161,20 @@ public class MenusTests
         Assert.Equal("Other", Active(menu.optionMenus));
     }
 
-    [Fact]
-    public void Job5_NewGameAndContinueOpenTheDifficultyPage()
+    [Theory]
+    [InlineData(0, "Test 1")]
+    [InlineData(1, "Test 2")]
+    [InlineData(2, "Another Test")]
+    public void Job5_NewGameAndContinueChooseADifficultyThatCopiesItsTemplateAndGoesBack(int n, string template)
     {
         EngineHost.Reset();
         MenuManager menu = Menu();
-
         menu.NewGame();
         Assert.Equal("Difficulty", Active(menu.menus));
         Assert.Equal("New Difficulty Settings(Clone)", Game.ActiveDifficulty.name);
         menu.ToggleMenu(0);
         menu.Continue();
         Assert.Equal("Difficulty", Active(menu.menus));
-    }
-
-    [Theory]
-    [InlineData(0, "Test 1")]
-    [InlineData(1, "Test 2")]
-    [InlineData(2, "Another Test")]
-    public void Job5_SetDifficultyCopiesItsTemplateAndGoesBackToMain(int n, string template)
-    {
-        EngineHost.Reset();
-        MenuManager menu = Menu();
-        menu.NewGame();
 
         menu.SetDifficulty(n);
 
@@ -223,7 +214,7 @@ public class MenusTests
     }
 
     [Fact]
-    public void Job6_LoadSceneFollowsTheBarAndActivatesOnAKeyAt90Percent()
+    public void Job6_LoadSceneFollowsTheBarAndActivatesOnlyOnAKeyAt90Percent()
     {
         EngineHost.Reset();
         EngineHost.AddScene("Main Menu", null);
@@ -231,32 +222,18 @@ public class MenusTests
         LoadingScreen screen = Screen();
 
         LoadingScreen.LoadScene("Notre Dame");
-        var bar = new float[5];
+        float[] bar = { 0f, 1f / 3, 2f / 3, 1f, 1f };
         for (int i = 0; i < bar.Length; i++)
         {
-            EngineHost.RunFrame();
-            bar[i] = screen.loadingSlider.value;
+            if (i == 0) EngineHost.TapKey("space");
+            else EngineHost.RunFrame();
+            Assert.Equal(bar[i], screen.loadingSlider.value, 3);
         }
         Assert.Equal("Notre Dame", LoadingScreen.SCENE_NAME);
-        Assert.Equal(new[] { 0f, 1f / 3, 2f / 3, 1f, 1f }, bar, new FloatComparer());
         Assert.Equal("", EngineHost.ActiveScene);
 
         EngineHost.TapKey("space");
         Assert.Equal("Notre Dame", EngineHost.ActiveScene);
-    }
-
-    [Fact]
-    public void Job6_AKeyBefore90PercentDoesNotActivate()
-    {
-        EngineHost.Reset();
-        EngineHost.AddScene("Notre Dame", null);
-        Screen();
-
-        LoadingScreen.LoadScene("Notre Dame");
-        EngineHost.TapKey("space");
-        EngineHost.RunFrames(5);
-
-        Assert.Equal("", EngineHost.ActiveScene);
     }
 
     [Fact]
@@ -287,11 +264,5 @@ public class MenusTests
         LoadingScreen screen = Screen();
 
         Assert.StartsWith(images, screen.background.sprite.name);
-    }
-
-    class FloatComparer : System.Collections.Generic.IEqualityComparer<float>
-    {
-        public bool Equals(float a, float b) => Math.Abs(a - b) < 1e-3f;
-        public int GetHashCode(float f) => 0;
     }
 }
