@@ -21,6 +21,7 @@ static class Program
     {
         SharedInput();
         Utilities();
+        MenusJobs.Run();
         PlayerJobs.Run();
         Proxies();
         EnemiesJobs.Run();
