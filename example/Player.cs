@@ -75,6 +75,8 @@ static class PlayerJobs
         player.deathScreen = Child<Transform>("Death Screen", hud.transform).gameObject;
         player.audioSource2D = go.AddComponent<AudioSource>();
         player.deathSFX = new AudioClip { name = "Death" };
+        player.audioSource3D = go.AddComponent<AudioSource>();
+        player.burpSFX = new SoundPack { sounds = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AudioClip>(new[] { new AudioClip { name = "Burp 1" }, new AudioClip { name = "Burp 2" } }) };
         player.playerHUD = hud;
         go.SetActive(true);
         EngineHost.RunFrames(2);
@@ -87,6 +89,9 @@ static class PlayerJobs
         Say($"player menu input: menu shown {player.playerMenu.activeSelf}, IsPlayerMenuActive {player.IsPlayerMenuActive}, timeScale {Time.timeScale}");
         player.OnEnableFirstAction(null);
         Say($"player menu input again: menu shown {player.playerMenu.activeSelf}, timeScale {Time.timeScale}");
+
+        player.OnEnableSecondAction(null); // what the burp input calls
+        Say($"burp input: played {player.audioSource3D.Played.Last()?.name}");
 
         player.playerArmor = 120;
         EngineHost.RunFrame();

@@ -47,6 +47,8 @@ public class PlayerTests
         player.deathScreen = Child<Transform>("Death", go).gameObject;
         player.audioSource2D = go.AddComponent<AudioSource>();
         player.deathSFX = new AudioClip();
+        player.audioSource3D = go.AddComponent<AudioSource>();
+        player.burpSFX = new SoundPack { sounds = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AudioClip>(new[] { new AudioClip() }) };
         go.SetActive(true);
         EngineHost.RunFrame();
         return player;
@@ -77,6 +79,8 @@ public class PlayerTests
         player.OnEnableFirstAction(null);
         Assert.False(player.playerMenu.activeSelf);
         Assert.Equal(1f, Time.timeScale);
+        player.OnEnableSecondAction(null);
+        Assert.Same(player.burpSFX.sounds[0], player.audioSource3D.Played.Single());
     }
 
     [Theory]

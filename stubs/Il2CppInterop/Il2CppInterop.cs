@@ -585,6 +585,8 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             set => items[index] = value;
         }
 
+        public static implicit operator T[](Il2CppArrayBase<T> array) => array?.items;
+
         public IEnumerator<T> GetEnumerator() => ((IEnumerable<T>)items).GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => items.GetEnumerator();
 

@@ -170,6 +170,7 @@ namespace Renrafen.Player
 
         public void Burp()
         {
+            Utils.PlayRandomSound(audioSource3D, burpSFX.sounds);
         }
 
         public PlayerManager(nint pointer) : base(pointer)
