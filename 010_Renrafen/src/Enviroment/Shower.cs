@@ -1,5 +1,4 @@
 using System;
-using Renrafen.SaveLoad;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using System.Runtime.InteropServices;
@@ -7,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Renrafen.Enviroment;
 
-public class Shower : MonoBehaviour, ISave
+public class Shower : MonoBehaviour
 {
     [Serializable]
     [StructLayout(LayoutKind.Explicit)]
@@ -51,6 +50,7 @@ public class Shower : MonoBehaviour, ISave
     public virtual void LoadState(Il2CppSystem.Object state)
     {
         ShowerData showerData = state.Unbox<ShowerData>();
-        isShowerOn = showerData.isShowerEnabled;
+        isShowerOn = !showerData.isShowerEnabled;
+        ToggleShower(); // starts or stops the particles and sound to match the loaded flag
     }
 }

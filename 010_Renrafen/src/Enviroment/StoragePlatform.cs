@@ -1,5 +1,4 @@
 using System;
-using Renrafen.SaveLoad;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using System.Runtime.InteropServices;
@@ -7,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Renrafen.Enviroment;
 
-public class StoragePlatform : MonoBehaviour, ISave
+public class StoragePlatform : MonoBehaviour
 {
     [Serializable]
     [StructLayout(LayoutKind.Explicit)]
@@ -46,5 +45,6 @@ public class StoragePlatform : MonoBehaviour, ISave
     {
         PlatformData platformData = state.Unbox<PlatformData>();
         isPlatformUp = platformData.hasGoneUp;
+        animator.SetBool("IsUp", isPlatformUp);
     }
 }

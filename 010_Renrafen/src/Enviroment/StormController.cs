@@ -4,7 +4,6 @@ using Unity.Jobs;
 using EditorAttributes;
 using Renrafen;
 using Renrafen.Utilities;
-using Renrafen.Utilities.Audio;
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
@@ -54,9 +53,9 @@ namespace Renrafen.Enviroment
             timeBetweenThunder = UnityEngine.Random.Range(randomTimeBetweenThunder.x, randomTimeBetweenThunder.y); //Starts off with the time between thunder beings random
             defaultLightIntensity = directionalLight.intensity;
             skyboxMaterial = RenderSettings.skybox;
+            defaultSkyboxExposure = skyboxMaterial.GetFloat("_Exposure");
             skyboxMaterial.SetFloat("_Exposure", skyboxExposureMultiplier);
             RenderSettings.reflectionIntensity = 1f;
-            defaultSkyboxExposure = skyboxMaterial.GetFloat("_Exposure");
         }
 
         private void OnDisable()
@@ -70,7 +69,7 @@ namespace Renrafen.Enviroment
         //While the game is not paused keep ticking down the thunder effects
         private void Update()
         {
-            if (GameManager.GetCurrentGameMode() == GameMode.PAUSE)
+            if (Time.timeScale == 0) //The game is paused at zero scale
                 return;
 
             if(canStorm) //If the player can storm do all the things
@@ -117,13 +116,13 @@ namespace Renrafen.Enviroment
 
             while (i < lightningNumber) //If we havent reached our flash amount then keep going
             {
-                var randomSoundNumber = UnityEngine.Random.Range(0, thunderSounds.clips.Length); //Get a random sound to play
+                var randomSoundNumber = UnityEngine.Random.Range(0, thunderSounds.sounds.Length); //Get a random sound to play
 
                 //If this sound was just played pick another one
-                if (lastChosenSound == randomSoundNumber && thunderSounds.clips.Length > 1)
+                if (lastChosenSound == randomSoundNumber && thunderSounds.sounds.Length > 1)
                     continue;
 
-                thunderSounds.Play(randomSoundNumber); //Plays clip from the randomly chosen int
+                Utils.PlaySoundWithNoPitch(GetComponent<AudioSource>(), thunderSounds.sounds[randomSoundNumber]); //Plays clip from the randomly chosen int
 
                 var lightningObject = lightningObjects[UnityEngine.Random.Range(0, lightningObjects.Count)]; //Choose a random lightning object to use
                 lightningObject.GetComponent<Lightning>().Flash(defaultLightIntensity, lightIntensityMultiplier, defaultSkyboxExposure, skyboxExposureMultiplier); //Flash the lightning once which will tell a tween to start

@@ -14,22 +14,23 @@ namespace Renrafen.Pickups
         public TMP_Text pickupMessageText;
         public AmmoCounter ammoCounter;
         public Animator textAnimator;
+        private string pickupDisplayMessage;
 
-        protected override void Awake()
+        public override void Awake()
         {
             base.Awake();
 
             pickupDisplayMessage = pickupDisplayText;
         }
 
-        protected override void OnTriggerEnter(Collider collider)
+        public override void OnTriggerEnter(Collider collider)
         {
             base.OnTriggerEnter(collider);
 
-            if (!logic.readyToPickup)
+            if (IsDestroyed)
                 return;
 
-            logic.AdditionalAmmoPickupMessageToPlayer();
+            pickupMessageText.text = pickupDisplayMessage;
         }
     }
 }

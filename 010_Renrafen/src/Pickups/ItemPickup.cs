@@ -24,7 +24,7 @@ namespace Renrafen.Pickups
 
         void Awake()
         {
-            wasPicked = ES3.Load<bool>(this.GetDestroyableID());
+            wasPicked = ES3.Load<bool>(this.GetDestroyableID(), false);
             if (wasPicked == true)
             {
                 savableEntity = this.GetComponentInParent<SaveableEntity>();
@@ -41,7 +41,7 @@ namespace Renrafen.Pickups
 
         public virtual string GetDestroyableID()
         {
-            return this.UniqueID;
+            return savableEntity.id;
         }
 
         public virtual void Destroy()

@@ -1,10 +1,7 @@
 using Renrafen.EventSystem;
 using Renrafen.UI;
 using Renrafen.UI.Items;
-using Renrafen.Object;
 using UnityEngine;
-using RenrafenMod.Input.Controls;
-using Renrafen.UI.Popups;
 using UnityEngine.Events;
 using TMPro;
 
