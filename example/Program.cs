@@ -13,6 +13,7 @@ static class Program
     {
         SharedInput();
         Proxies();
+        WorldJobs.Run();
     }
 
     static void Say(string text) => Console.WriteLine(text);
