@@ -25,6 +25,7 @@ static class Program
         PlayerJobs.Run();
         Proxies();
         EnemiesJobs.Run();
+        WorldJobs.Run();
     }
 
     static void Say(string text) => Console.WriteLine(text);
