@@ -20,6 +20,30 @@ public class CoreTests
 
     static int Calls(string method) => IL2CPP.CallsTo(method).Count;
 
+    // Job 2: the start makes its scenes, runs frames and drives every job once.
+    [Fact]
+    public void The_start_drives_each_job_once()
+    {
+        var output = new System.IO.StringWriter();
+        System.IO.TextWriter console = System.Console.Out;
+        System.Console.SetOut(output);
+        try
+        {
+            System.Reflection.Assembly.Load("Example").GetType("Program")
+                .GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(null, null);
+        }
+        finally
+        {
+            System.Console.SetOut(console);
+        }
+
+        string text = output.ToString();
+        foreach (int job in new[] { 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15 })
+            Assert.Contains("== Job " + job + ":", text);
+        Assert.True(EngineHost.FrameCount > 0);
+    }
+
     // Job 3
     [Fact]
     public void InputManager_makes_the_shared_input_once_and_disposes_it_on_disable()
