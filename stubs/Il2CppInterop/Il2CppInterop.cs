@@ -515,15 +515,16 @@ namespace Il2CppInterop.Runtime.Runtime
     public static class Il2CppObjectPool
     {
         static readonly object gate = new object();
-        static readonly Dictionary<IntPtr, WeakReference<Il2CppObjectBase>> objects = new();
+        // Strong references: a native block is never freed here, and a wrapper may hold data that only its
+        // pointer, stored in another object's field, leads back to.
+        static readonly Dictionary<IntPtr, Il2CppObjectBase> objects = new();
 
         internal static void Register(IntPtr pointer, Il2CppObjectBase obj)
         {
             if (pointer == IntPtr.Zero)
                 return;
             lock (gate)
-                if (!objects.TryGetValue(pointer, out var known) || !known.TryGetTarget(out _))
-                    objects[pointer] = new WeakReference<Il2CppObjectBase>(obj);
+                objects.TryAdd(pointer, obj);
         }
 
         public static T Get<T>(IntPtr ptr)
@@ -531,7 +532,7 @@ namespace Il2CppInterop.Runtime.Runtime
             if (ptr == IntPtr.Zero)
                 return default;
             lock (gate)
-                if (objects.TryGetValue(ptr, out var known) && known.TryGetTarget(out var obj) && obj is T found)
+                if (objects.TryGetValue(ptr, out var known) && known is T found)
                     return found;
             ConstructorInfo ctor = typeof(T).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
                 null, new[] { typeof(IntPtr) }, null);
