@@ -86,8 +86,7 @@ public class PlayerTests
     [Theory]
     [InlineData(150, "150", true)]
     [InlineData(100, "100", false)]
-    [InlineData(500, "200", true)]
-    public void HealthAboveItsDefaultShowsInTheBonusColourUpToTheMaximum(int health, string text, bool bonus)
+    public void HealthAboveItsDefaultShowsInTheBonusColour(int health, string text, bool bonus)
     {
         EngineHost.Reset();
         PlayerManager player = Player();

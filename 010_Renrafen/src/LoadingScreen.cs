@@ -37,7 +37,7 @@ namespace Renrafen
 
         public static void LoadScene(int sceneIndex)
         {
-            Debug.Log("[Loading Scene: " + SceneUtility.GetScenePathByBuildIndex(sceneIndex) + "]");
+            Debug.Log("[Loading Scene: " + System.IO.Path.GetFileNameWithoutExtension(SceneUtility.GetScenePathByBuildIndex(sceneIndex)) + "]");
             LoadingScreen screen = FindObjectOfType<LoadingScreen>();
             screen.StartCoroutine(screen.LoadingAsync(sceneIndex));
         }

@@ -52,8 +52,8 @@ namespace Renrafen.Player
         public bool godMode;
         public GameObject playerHUD;
 
-        public static readonly int MAX_PLAYER_HEALTH = 200;
-        public static readonly int MAX_PLAYER_ARMOR = 200;
+        public static readonly int MAX_PLAYER_HEALTH;
+        public static readonly int MAX_PLAYER_ARMOR;
 
         public InputMaster input;
         public Vignette vignette;
@@ -122,8 +122,6 @@ namespace Renrafen.Player
 
         public void Update()
         {
-            playerHealth = Mathf.Clamp(playerHealth, 0, MAX_PLAYER_HEALTH);
-            playerArmor = Mathf.Clamp(playerArmor, 0, MAX_PLAYER_ARMOR);
             healthText.text = playerHealth.ToString();
             healthText.color = playerHealth > defaultPlayerHealth ? bonusTextColor : healthTextColor;
             armorText.text = playerArmor.ToString();

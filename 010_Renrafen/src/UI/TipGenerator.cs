@@ -18,7 +18,7 @@ public class TipGenerator : MonoBehaviour
 	{
 		int randomTip;
 		randomTip = UnityEngine.Random.Range(0, tips.Length);
-		while (randomTip == lastTip)
+		while (randomTip == lastTip && tips.Length > 1)
 		{
 			randomTip = UnityEngine.Random.Range(0, tips.Length);
 		}

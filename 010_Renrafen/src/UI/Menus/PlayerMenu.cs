@@ -217,21 +217,6 @@ namespace Renrafen.UI.Menus
 		}
 
 		/// <summary>
-		/// Forwards to the native TogglePanel. The panel index is a value argument, so the runtime
-		/// gets its address.
-		/// </summary>
-		[CallerCount(0)]
-		public unsafe void TogglePanel(int index)
-		{
-			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)(&index);
-			IL2CPP.il2cpp_runtime_invoke(PlayerMenu.NativeMethodInfoPtr_TogglePanel_Public_Void_Int32_0, intPtr2, (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		}
-
-		/// <summary>
 		/// Forwards to the native stats refresh. It takes no arguments, and native errors are
 		/// rethrown after the call.
 		/// </summary>
