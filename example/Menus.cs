@@ -67,7 +67,7 @@ static class MenusJobs
             + $"answered null (UpdateUI's exception logged above), so the text stays '{keybind.rebindText.text}'");
         try
         {
-            keybind.rebindButton.Click();
+            keybind.rebindButton.onClick.Invoke();
         }
         catch (NullReferenceException)
         {

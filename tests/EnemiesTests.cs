@@ -17,7 +17,6 @@ using UnityEngine;
 using UnityEngine.Rendering;
 using Xunit;
 
-[Collection("Engine")]
 public class EnemiesTests
 {
     static void Set(object target, string name, object value)

@@ -13,7 +13,6 @@ using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using Xunit;
 
-[Collection("EngineHost")]
 public class MenusTests
 {
     static T Child<T>(GameObject parent, string name) where T : Component
@@ -58,9 +57,9 @@ public class MenusTests
         Assert.Equal("Jump", IL2CPP.Il2CppStringToManaged(load.Args[0]));
         Assert.Equal(InputManager.INPUT.Pointer, load.Args[1]);
         Assert.Equal(asset + 1, Calls(GetAsset));
-        Assert.Throws<NullReferenceException>(() => keybind.rebindButton.Click());
+        Assert.Throws<NullReferenceException>(() => keybind.rebindButton.onClick.Invoke());
         Assert.Equal(asset + 2, Calls(GetAsset));
-        Assert.Throws<NullReferenceException>(() => keybind.resetButton.Click());
+        Assert.Throws<NullReferenceException>(() => keybind.resetButton.onClick.Invoke());
         Assert.Equal(asset + 3, Calls(GetAsset));
     }
 
@@ -74,7 +73,7 @@ public class MenusTests
         keybind.enabled = false;
         int asset = Calls(GetAsset);
 
-        keybind.rebindButton.Click();
+        keybind.rebindButton.onClick.Invoke();
 
         Assert.Equal(asset, Calls(GetAsset));
     }

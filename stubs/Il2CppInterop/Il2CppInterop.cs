@@ -82,7 +82,7 @@ namespace Il2CppInterop.Runtime
         internal const int DataSize = 64;
         internal const int Stride = 32;
         internal const int SlotCount = 2048;
-        internal const int BlockSize = Header + DataSize + SlotCount * Stride;
+        public const int BlockSize = Header + DataSize + SlotCount * Stride;
 
         static readonly object gate = new object();
         static long nextHandle = 0x10000;

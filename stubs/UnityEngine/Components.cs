@@ -363,6 +363,12 @@ namespace UnityEngine
             loaded.Add(asset);
         }
 
+        internal static void Clear()
+        {
+            assets.Clear();
+            loaded.Clear();
+        }
+
         public static Object Load(string path) => assets.TryGetValue(path, out Object o) ? o : null;
         public static T Load<T>(string path) where T : Object => Load(path) as T;
         public static T[] FindObjectsOfTypeAll<T>() where T : Object =>

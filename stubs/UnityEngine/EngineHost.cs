@@ -61,6 +61,12 @@ namespace UnityEngine
             FrameCount = 0;
             Time.Reset();
             Application.Reset();
+            Random.InitState(1);
+            ScreenCapture.Requests.Clear();
+            Physics.NextHits.Clear();
+            Debug.Messages.Clear();
+            Resources.Clear();
+            EventSystems.EventSystem.current = null;
         }
 
         internal static void Register(GameObject go) => objects.Add(go);
@@ -138,7 +144,7 @@ namespace UnityEngine
         {
             if (enabledSent.Remove(c))
             {
-                StopCoroutines(c as MonoBehaviour);
+                if (c.destroyed || !c.gameObject.activeInHierarchy) StopCoroutines(c as MonoBehaviour);
                 Send(c, "OnDisable");
             }
         }
@@ -279,7 +285,7 @@ namespace UnityEngine
             // A proxy keeps its fields in its native block: copy those too.
             if (source is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase s && target is Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase d
                 && s.Pointer != IntPtr.Zero && d.Pointer != IntPtr.Zero && s.GetType() != typeof(GameObject))
-                Buffer.MemoryCopy((void*)(s.Pointer + 16), (void*)(d.Pointer + 16), 64, 64);
+                Buffer.MemoryCopy((void*)(s.Pointer + 16), (void*)(d.Pointer + 16), Il2CppInterop.Runtime.IL2CPP.BlockSize - 16, Il2CppInterop.Runtime.IL2CPP.BlockSize - 16);
         }
 
         // Coroutines and invokes --------------------------------------------------------------------
@@ -486,9 +492,9 @@ namespace UnityEngine
                 else inv.next += Math.Max(inv.period, 1e-4f);
             }
             foreach (Coroutine co in coroutines.ToList())
-                if (!co.done && (co.owner is null || Runs(co.owner)))
+                if (co.owner is null || !co.owner.destroyed && co.owner.gameObject.activeInHierarchy)
                     Step(co);
-                else if (co.owner is not null && !Runs(co.owner))
+                else
                     StopCoroutine(co);
 
             foreach (Component c in live)

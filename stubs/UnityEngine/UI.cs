@@ -127,12 +127,6 @@ namespace UnityEngine.UI
         public Button() { }
 
         public Events.UnityEvent onClick { get; set; } = new Events.UnityEvent();
-
-        /// <summary>What a click does: the listeners run when the button is interactable and active.</summary>
-        public void Click()
-        {
-            if (interactable && isActiveAndEnabled) onClick.Invoke();
-        }
     }
 
     public partial class Toggle : Selectable
