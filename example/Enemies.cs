@@ -13,6 +13,7 @@ using Renrafen.Player;
 using Renrafen.UI.Items;
 using Renrafen.UI.Menus;
 using Renrafen.Weapons;
+using Renrafen.Utilities;
 using Renrafen.Weapons.AlternateFire;
 using UnityEngine;
 using UnityEngine.Rendering;
@@ -148,6 +149,8 @@ static class EnemiesJobs
         knife.ammoText = new GameObject("Ammo Text").AddComponent<TMPro.TextMeshProUGUI>();
         knife.itemList = new GameObject("Item List").AddComponent<ItemList>();
         knife.knifeAttackSFX = new AudioClip { name = "knife attack" };
+        knife.knifeAttackFleshSFX = new SoundPack { sounds = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AudioClip>(new[] { new AudioClip { name = "knife in flesh" } }) };
+        knife.knifeAttackObstacleSFX = new SoundPack { sounds = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AudioClip>(new[] { new AudioClip { name = "knife on stone" } }) };
         knife.bloodParticles = blood;
         knife.knifeSpark = spark;
         knife.playerManager = playerManager;

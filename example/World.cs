@@ -100,7 +100,7 @@ static class WorldJobs
         Il2CppCall trigger = IL2CPP.CallsTo("OnTriggerEnter_Protected_Abstract_Virtual_New_Void_Collider_0")[^1];
         Say($"the player enters the ammo pickup: message \"{message.text}\"; PickupBase.OnTriggerEnter reached the host with the player's collider: {trigger.Args[0] == player.Pointer}");
 
-        string saveFile = Path.Combine(Application.persistentDataPath, "SaveFile.es3");
+        string saveFile = Path.Combine(Application.persistentDataPath, "es3.json");
         if (File.Exists(saveFile)) File.Delete(saveFile); // a new game: nothing saved yet
         ItemPickup item = MakeItem("keycard-1");
         Say($"a first run with nothing saved: the keycard is there, picked = {item.wasPicked}");

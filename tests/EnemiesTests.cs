@@ -12,6 +12,7 @@ using Renrafen.Player;
 using Renrafen.UI.Items;
 using Renrafen.UI.Menus;
 using Renrafen.Weapons;
+using Renrafen.Utilities;
 using Renrafen.Weapons.AlternateFire;
 using UnityEngine;
 using UnityEngine.Rendering;
@@ -101,6 +102,8 @@ public class EnemiesTests
         knife.itemList = new GameObject("Item List").AddComponent<ItemList>();
         knife.bloodParticles = Inactive("Blood");
         knife.knifeSpark = Inactive("Spark");
+        knife.knifeAttackFleshSFX = new SoundPack { sounds = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AudioClip>(new[] { new AudioClip { name = "flesh" } }) };
+        knife.knifeAttackObstacleSFX = new SoundPack { sounds = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<AudioClip>(new[] { new AudioClip { name = "obstacle" } }) };
         go.SetActive(true);
         return knife;
     }
@@ -211,6 +214,7 @@ public class EnemiesTests
         EngineHost.Send(knife, "Slash");
         Assert.Equal(65, enemy.enemyHealth);
         Assert.Equal(1, Count("Blood(Clone)"));
+        Assert.Equal("flesh", knife.audioSource.Played.Last().name);
     }
 
     [Theory]
@@ -239,6 +243,7 @@ public class EnemiesTests
 
         Physics.NextHits.Enqueue(Hit(wall, 1f));
         EngineHost.Send(knife, "Slash");
+        Assert.Equal("obstacle", knife.audioSource.Played.Last().name);
         Physics.NextHits.Enqueue(Hit(limb, 3f));
         EngineHost.Send(knife, "Slash");
         Assert.Equal(1, Count("Spark(Clone)"));

@@ -84,7 +84,7 @@ public class WorldTests
     public void AnItemPickedOnceStaysGoneAfterAReload()
     {
         EngineHost.Reset();
-        string saveFile = Path.Combine(Application.persistentDataPath, "SaveFile.es3");
+        string saveFile = Path.Combine(Application.persistentDataPath, "es3.json");
         if (File.Exists(saveFile)) File.Delete(saveFile);
 
         ItemPickup item = MakeItem("keycard");

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 
 namespace Renrafen.Utilities;
 
-// The helper a TerrainSurface keeps to read which terrain layer lies under a point.
+// The helper a TerrainSurface holds.
 public class TerrainChecker : Il2CppSystem.Object
 {
     static TerrainChecker()

@@ -1,6 +1,6 @@
-// Stand-in for ES3 (Easy Save 3), the third-party save library ItemPickup calls: Save and Load of one key
-// in the default save file, SaveFile.es3 under Application.persistentDataPath, kept as JSON. Load with a
-// default gives the default while the file or the key does not exist yet.
+// Stand-in for ES3, the third-party save library ItemPickup calls: Save and Load of one key in a JSON
+// file, es3.json under Application.persistentDataPath. Load with a default gives the default while the
+// file or the key does not exist yet.
 using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
@@ -8,7 +8,7 @@ using UnityEngine;
 
 public static class ES3
 {
-    static string FilePath => Path.Combine(Application.persistentDataPath, "SaveFile.es3");
+    static string FilePath => Path.Combine(Application.persistentDataPath, "es3.json");
 
     static Dictionary<string, JsonElement> Read() =>
         File.Exists(FilePath)

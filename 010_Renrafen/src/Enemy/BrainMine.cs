@@ -96,6 +96,17 @@ namespace Renrafen.Enemy
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        [CallerCount(0)]
+        public unsafe override void DamageEnemy(int damage)
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)(&damage);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrainMine.NativeMethodInfoPtr_DamageEnemy_Public_Virtual_Void_Int32_0), self, (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 446161, XrefRangeEnd = 446205, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe override void Die()
         {

@@ -14,11 +14,13 @@ namespace Renrafen.Enviroment
         private IEnumerator FlashRoutine(float defaultLightIntensity, float lightIntensityMultiplier, float defaultSkyboxExposure, float skyboxExposureMultiplier)
         {
             Light flashLight = GetComponent<Light>();
+            float lightBefore = flashLight.intensity;
+            float exposureBefore = RenderSettings.skybox.GetFloat("_Exposure");
             flashLight.intensity = defaultLightIntensity * lightIntensityMultiplier;
             RenderSettings.skybox.SetFloat("_Exposure", defaultSkyboxExposure * skyboxExposureMultiplier);
             yield return new WaitForSecondsRealtime(0.2f);
-            flashLight.intensity = defaultLightIntensity;
-            RenderSettings.skybox.SetFloat("_Exposure", defaultSkyboxExposure);
+            flashLight.intensity = lightBefore;
+            RenderSettings.skybox.SetFloat("_Exposure", exposureBefore);
         }
     }
 }

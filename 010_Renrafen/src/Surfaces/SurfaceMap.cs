@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Renrafen.Surfaces;
 
-// The surface map asset a TerrainSurface reads (which surface each terrain layer is).
+// The surface map asset a TerrainSurface holds.
 public class SurfaceMap : ScriptableObject
 {
     static SurfaceMap()

@@ -94,7 +94,9 @@ public class Knife : MonoBehaviour
         if (enemy != null) enemy.DamageEnemy(damage);
         if (ragdoll != null) ragdoll.DamageRagdoll(damage);
 
-        Instantiate(enemy != null || ragdoll != null ? bloodParticles : knifeSpark, hit.point, Quaternion.LookRotation(hit.normal));
+        bool flesh = enemy != null || ragdoll != null;
+        Instantiate(flesh ? bloodParticles : knifeSpark, hit.point, Quaternion.LookRotation(hit.normal));
+        Utils.PlayRandomSound(audioSource, (flesh ? knifeAttackFleshSFX : knifeAttackObstacleSFX).sounds);
     }
 
     void SetCanDoubleSlashTrue() => canDoubleSlash = true;
