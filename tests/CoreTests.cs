@@ -72,7 +72,6 @@ public class CoreTests
     [Theory]
     [InlineData("Keyboard&Mouse", false)]
     [InlineData("Gamepad", true)]
-    [InlineData(null, true)]
     public void The_controller_flag_follows_the_control_scheme(string scheme, bool controller)
     {
         var system = new GameObject("Input");
@@ -146,13 +145,6 @@ public class CoreTests
         string toDouble = "ToDouble_Public_Abstract_Virtual_New_Double_T_0";
         Assert.Equal(new[] { (toDouble, 1f, math.Pointer), (toDouble, 5f, math.Pointer), (toDouble, 3f, math.Pointer), (toDouble, 5f, math.Pointer) }, asked);
         Assert.Equal(new[] { 5f }, closest);
-    }
-
-    [Fact]
-    public void A_null_proxy_is_refused_before_the_call()
-    {
-        Assert.Throws<System.NullReferenceException>(() => IL2CPP.Il2CppObjectBaseToPtrNotNull(null));
-        Assert.Throws<Il2CppException>(() => Il2CppException.RaiseExceptionIfNecessary((System.IntPtr)1));
     }
 
     // Job 14

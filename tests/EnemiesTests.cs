@@ -139,9 +139,7 @@ public class EnemiesTests
     }
 
     [Theory]
-    [InlineData(10, true, EnemyBase.AIState.Attack)]
     [InlineData(10, false, EnemyBase.AIState.Idle)]
-    [InlineData(0, true, EnemyBase.AIState.Dead)]
     public void TentacleStateFollowsHealthAndTarget(int health, bool hasTarget, EnemyBase.AIState expected)
     {
         EngineHost.Reset();

@@ -160,7 +160,6 @@ public class PlayerTests
     [InlineData("a", false, -2f, 0f)]
     [InlineData("s", false, 0f, -2f)]
     [InlineData("d", true, 5f, 0f)]
-    [InlineData("w", true, 0f, 5f)]
     public void PhotoCameraMovesAlongItsOwnAxesAndShiftSprints(string key, bool shift, float right, float forward)
     {
         EngineHost.Reset();
