@@ -74,7 +74,6 @@ namespace UnityEngine.InputSystem
 
         internal readonly List<InputBinding> bindingList = new();
         bool pressedThisFrame;
-        int pressedFrame = -1;
 
         public string name { get; }
         public InputActionMap actionMap { get; internal set; }
@@ -107,16 +106,12 @@ namespace UnityEngine.InputSystem
         void OnKey(string key)
         {
             if (!bindingList.Any(b => b.effectivePath == "<Keyboard>/" + key)) return;
-            pressedFrame = Time.frameCount;
             var context = new CallbackContext(this, true);
             started?.Invoke(context);
             performed?.Invoke(context);
         }
 
-        public bool WasPressedThisFrame() => enabled && pressedFrame == Time.frameCount;
         public bool IsPressed() => enabled && bindingList.Any(b => EngineHost.IsKeyHeld(b.effectivePath?.Replace("<Keyboard>/", "")));
-        public bool triggered => WasPressedThisFrame();
-        public T ReadValue<T>() => default;
 
         public partial class CallbackContext : Il2CppSystem.ValueType
         {
@@ -130,9 +125,6 @@ namespace UnityEngine.InputSystem
 
             public InputAction action { get; }
             public bool performed { get; }
-            public bool started => performed;
-            public bool canceled => false;
-            public T ReadValue<T>() => default;
         }
     }
 
@@ -165,15 +157,6 @@ namespace UnityEngine.InputSystem
         public InputActionAsset() { }
 
         internal readonly List<InputActionMap> maps = new();
-
-        public ReadOnlyArray<InputActionMap> actionMaps => new ReadOnlyArray<InputActionMap>(maps.ToArray());
-
-        public InputActionMap AddActionMap(string name)
-        {
-            var map = new InputActionMap(name) { asset = this };
-            maps.Add(map);
-            return map;
-        }
 
         /// <summary>"Map/Action" or a bare action name, as the Input System finds them.</summary>
         public InputAction FindAction(string actionNameOrId, bool throwIfNotFound = false)
@@ -242,16 +225,6 @@ namespace UnityEngine.InputSystem
         {
             foreach (InputAction a in actionMap.actionList)
                 for (int i = 0; i < a.bindingList.Count; i++) a.RemoveBindingOverride(i);
-        }
-
-        public static string SaveBindingOverridesAsJson(this InputActionAsset asset)
-        {
-            var entries = from m in asset.maps
-                          from a in m.actionList
-                          from b in a.bindingList
-                          where b.overridePath != null
-                          select "{\"action\":\"" + m.name + "/" + a.name + "\",\"path\":\"" + b.overridePath + "\"}";
-            return "{\"bindings\":[" + string.Join(",", entries) + "]}";
         }
 
         public static RebindingOperation PerformInteractiveRebinding(this InputAction action, int bindingIndex = -1) =>

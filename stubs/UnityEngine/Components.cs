@@ -26,9 +26,7 @@ namespace UnityEngine
         public float pitch { get; set; } = 1f;
         public float volume { get; set; } = 1f;
         public bool loop { get; set; }
-        public bool playOnAwake { get; set; }
         public bool isPlaying { get; private set; }
-        public Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
 
         public void Play()
         {
@@ -40,7 +38,6 @@ namespace UnityEngine
         public void Pause() => isPlaying = false;
         public void PlayOneShot(AudioClip clip) => Played.Add(clip);
         public void PlayOneShot(AudioClip clip, float volumeScale) => Played.Add(clip);
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
     }
 
     public partial class Animator : Behaviour
@@ -55,9 +52,6 @@ namespace UnityEngine
         public void SetBool(string name, bool value) => Parameters[name] = value;
         public bool GetBool(string name) => Parameters.TryGetValue(name, out object v) && (bool)v;
         public void SetFloat(string name, float value) => Parameters[name] = value;
-        public void SetInteger(string name, int value) => Parameters[name] = value;
-        public void SetTrigger(string name) => Parameters[name] = true;
-        public void ResetTrigger(string name) => Parameters.Remove(name);
         public void Play(string stateName) => PlayedStates.Add(stateName);
         public void Play(string stateName, int layer) => PlayedStates.Add(stateName);
         public void Play(string stateName, int layer, float normalizedTime) => PlayedStates.Add(stateName);
@@ -85,7 +79,6 @@ namespace UnityEngine
         public void Stop() => isPlaying = false;
         public void Stop(bool withChildren) => isPlaying = false;
         public void Clear() { }
-        public void Emit(int count) { }
         public EmissionModule emission => new EmissionModule(this);
 
         public struct EmissionModule
@@ -106,10 +99,6 @@ namespace UnityEngine
         public Color color { get; set; } = Color.white;
         public void SetFloat(string name, float value) => floats[name] = value;
         public float GetFloat(string name) => floats.TryGetValue(name, out float v) ? v : 0f;
-        public bool HasProperty(string name) => floats.ContainsKey(name);
-        public void SetColor(string name, Color value) => color = value;
-        public void EnableKeyword(string keyword) { }
-        public void DisableKeyword(string keyword) { }
     }
 
     public partial class Shader : Object
@@ -174,7 +163,6 @@ namespace UnityEngine
 
         Mesh meshValue;
         public Mesh mesh { get => meshValue ??= new Mesh { name = name }; set => meshValue = value; }
-        public Mesh sharedMesh { get => meshValue; set => meshValue = value; }
     }
 
     public partial class Renderer : Component
@@ -185,9 +173,7 @@ namespace UnityEngine
         Material[] materialList = { new Material() };
         public bool enabled { get; set; } = true;
         public Material material { get => materialList.FirstOrDefault(); set => materialList = new[] { value }.Concat(materialList.Skip(1)).ToArray(); }
-        public Material sharedMaterial { get => material; set => material = value; }
         public Material[] materials { get => (Material[])materialList.Clone(); set => materialList = (Material[])value.Clone(); }
-        public Material[] sharedMaterials { get => materials; set => materials = value; }
     }
 
     public partial class MeshRenderer : Renderer { public MeshRenderer(IntPtr pointer) : base(pointer) { } public MeshRenderer() { } }
@@ -210,11 +196,6 @@ namespace UnityEngine
         public Camera(IntPtr pointer) : base(pointer) { }
         public Camera() { }
         public float fieldOfView { get; set; } = 60f;
-        public float nearClipPlane { get; set; } = 0.3f;
-        public float farClipPlane { get; set; } = 1000f;
-        public static Camera main => FindObjectsOfType<Camera>().FirstOrDefault(c => c.CompareTag("MainCamera")) ?? FindObjectOfType<Camera>();
-        public Ray ScreenPointToRay(Vector3 position) => new Ray(transform.position, transform.forward);
-        public Ray ViewportPointToRay(Vector3 position) => new Ray(transform.position, transform.forward);
     }
 
     public partial class Canvas : Behaviour
@@ -227,9 +208,7 @@ namespace UnityEngine
     {
         public CanvasGroup(IntPtr pointer) : base(pointer) { }
         public CanvasGroup() { }
-        public float alpha { get; set; } = 1f;
         public bool interactable { get; set; } = true;
-        public bool blocksRaycasts { get; set; } = true;
     }
 
     public partial class Collider : Component
@@ -237,8 +216,6 @@ namespace UnityEngine
         public Collider(IntPtr pointer) : base(pointer) { }
         public Collider() { }
         public bool enabled { get; set; } = true;
-        public bool isTrigger { get; set; }
-        public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
     }
 
     public partial class BoxCollider : Collider { public BoxCollider(IntPtr pointer) : base(pointer) { } public BoxCollider() { } }
@@ -252,9 +229,7 @@ namespace UnityEngine
         public CharacterController() { }
         public float height { get; set; } = 2f;
         public float radius { get; set; } = 0.5f;
-        public Vector3 center { get; set; }
         public Vector3 velocity { get; private set; }
-        public bool isGrounded { get; set; } = true;
         public void Move(Vector3 motion) { transform.position += motion; velocity = Time.deltaTime > 0 ? motion / Time.deltaTime : Vector3.zero; }
     }
 
@@ -262,16 +237,9 @@ namespace UnityEngine
     {
         public Rigidbody(IntPtr pointer) : base(pointer) { }
         public Rigidbody() { }
-        public bool isKinematic { get; set; }
-        public bool useGravity { get; set; } = true;
         public Vector3 velocity { get; set; }
-        public float mass { get; set; } = 1f;
-        public void AddForce(Vector3 force) => velocity += force / mass;
-        public void AddForce(Vector3 force, ForceMode mode) => AddForce(force);
-        public void AddExplosionForce(float force, Vector3 position, float radius) { }
     }
 
-    public enum ForceMode { Force, Acceleration = 5, Impulse = 1, VelocityChange = 2 }
 
     public partial class Joint : Component
     {
@@ -309,7 +277,6 @@ namespace UnityEngine
         public Vector3 origin { get; set; }
         public Vector3 direction { get; set; }
         public Ray(Vector3 origin, Vector3 direction) { this.origin = origin; this.direction = direction.normalized; }
-        public Vector3 GetPoint(float distance) => origin + direction * distance;
     }
 
     public partial struct RaycastHit
@@ -348,7 +315,6 @@ namespace UnityEngine
     {
         public static Material skybox { get; set; }
         public static float reflectionIntensity { get; set; } = 1f;
-        public static bool fog { get; set; }
     }
 
     public static class Resources
@@ -379,12 +345,6 @@ namespace UnityEngine
     {
         public static int width { get; set; } = 1920;
         public static int height { get; set; } = 1080;
-        public static bool fullScreen { get; set; } = true;
-    }
-
-    public static class QualitySettings
-    {
-        public static int vSyncCount { get; set; }
     }
 
     public abstract partial class PropertyAttribute : Attribute
@@ -412,17 +372,12 @@ namespace UnityEngine
     public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
     public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
     public enum TextGeneratorType { Standard, FontEngine }
-    public enum KeyCode { None = 0, Space = 32, Escape = 27, Return = 13, Mouse0 = 323, Mouse1 = 324 }
 
     /// <summary>The legacy input manager, fed by the keys the host presses.</summary>
     public static class Input
     {
         public static bool anyKeyDown => EngineHost.AnyKeyPressedThisFrame;
-        public static bool anyKey => EngineHost.AnyKeyPressedThisFrame;
         public static Vector2 mouseScrollDelta { get; set; }
         public static bool GetMouseButton(int button) => EngineHost.IsKeyHeld("mouse" + button);
-        public static bool GetMouseButtonDown(int button) => EngineHost.WasKeyPressedThisFrame("mouse" + button);
-        public static bool GetKeyDown(KeyCode key) => EngineHost.WasKeyPressedThisFrame(key.ToString().ToLowerInvariant());
-        public static bool GetKey(KeyCode key) => EngineHost.IsKeyHeld(key.ToString().ToLowerInvariant());
     }
 }

@@ -12,7 +12,6 @@ namespace UnityEngine
     public static class EngineHost
     {
         static readonly List<GameObject> objects = new();
-        static readonly HashSet<Object> kept = new();
         static readonly HashSet<Component> awoken = new();
         static readonly HashSet<Component> started = new();
         static readonly HashSet<Component> enabledSent = new();
@@ -44,7 +43,6 @@ namespace UnityEngine
             foreach (GameObject go in objects.ToList())
                 Destroy(go, true);
             objects.Clear();
-            kept.Clear();
             awoken.Clear();
             started.Clear();
             enabledSent.Clear();
@@ -76,12 +74,6 @@ namespace UnityEngine
         internal static IEnumerable<Component> AllComponents(bool includeInactive) =>
             objects.Where(g => !g.destroyed && (includeInactive || g.activeInHierarchy))
                    .SelectMany(g => g.components.Where(c => !c.destroyed).ToList()).ToList();
-
-        internal static void KeepOnLoad(Object target)
-        {
-            GameObject go = target as GameObject ?? (target as Component)?.gameObject;
-            if (go is not null) kept.Add(go.transform.root.gameObject);
-        }
 
         // Messages ---------------------------------------------------------------------------------
 
@@ -430,7 +422,6 @@ namespace UnityEngine
             return LoadScene(scenes[index].name);
         }
 
-        public static int SceneCount => scenes.Count;
         public static string SceneName(int index) => index >= 0 && index < scenes.Count ? scenes[index].name : null;
 
         static void ProgressLoad()
@@ -444,7 +435,7 @@ namespace UnityEngine
             if (!loading.allowSceneActivation) return;
             AsyncOperation op = loading;
             loading = null;
-            foreach (GameObject go in objects.Where(g => g.transform.parent is null && !kept.Contains(g)).ToList())
+            foreach (GameObject go in objects.Where(g => g.transform.parent is null).ToList())
                 Destroy(go, true);
             ActiveScene = loadingScene;
             scenes.First(s => s.name == loadingScene).build?.Invoke();

@@ -9,15 +9,6 @@ namespace UnityEngine.SceneManagement
     {
         public static AsyncOperation LoadSceneAsync(string sceneName) => EngineHost.LoadScene(sceneName);
         public static AsyncOperation LoadSceneAsync(int sceneBuildIndex) => EngineHost.LoadScene(sceneBuildIndex);
-        public static void LoadScene(string sceneName) { EngineHost.LoadScene(sceneName); }
-        public static void LoadScene(int sceneBuildIndex) { EngineHost.LoadScene(sceneBuildIndex); }
-        public static Scene GetActiveScene() => new Scene { name = EngineHost.ActiveScene };
-        public static int sceneCountInBuildSettings => EngineHost.SceneCount;
-    }
-
-    public partial struct Scene
-    {
-        public string name { get; internal set; }
     }
 
     public static class SceneUtility
@@ -37,7 +28,6 @@ namespace UnityEngine.AI
 
     public static class NavMesh
     {
-        public const int AllAreas = -1;
 
         /// <summary>No navmesh is baked in the stand-in: every point is walkable.</summary>
         public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
@@ -52,10 +42,7 @@ namespace UnityEngine.AI
         public NavMeshAgent(IntPtr pointer) : base(pointer) { }
         public NavMeshAgent() { }
         public float speed { get; set; } = 3.5f;
-        public bool isStopped { get; set; }
         public Vector3 destination { get; set; }
-        public bool SetDestination(Vector3 target) { destination = target; return true; }
-        public bool CalculatePath(Vector3 target, NavMeshPath path) => true;
     }
 
     public partial class NavMeshPath : Il2CppSystem.Object
@@ -92,8 +79,6 @@ namespace UnityEngine.Bindings
     public class NativeMethodAttribute : Attribute
     {
         public string Name { get; set; }
-        public bool IsThreadSafe { get; set; }
-        public bool IsFreeFunction { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All)]

@@ -14,7 +14,6 @@ namespace UnityEngine
 
         public string name { get; set; }
         internal bool destroyed;
-        internal bool destroyPending;
 
         public override string ToString() => (name ?? GetType().Name) + " (" + GetType().Name + ")";
 
@@ -36,7 +35,6 @@ namespace UnityEngine
         public static void Destroy(Object obj) => EngineHost.Destroy(obj, false);
         public static void Destroy(Object obj, float t) => EngineHost.Destroy(obj, false, t);
         public static void DestroyImmediate(Object obj) => EngineHost.Destroy(obj, true);
-        public static void DontDestroyOnLoad(Object target) => EngineHost.KeepOnLoad(target);
 
         public static T Instantiate<T>(T original) where T : Object => EngineHost.Instantiate(original, null, null);
 
@@ -52,9 +50,6 @@ namespace UnityEngine
 
         public static T FindObjectOfType<T>() where T : Object =>
             EngineHost.AllComponents(false).OfType<T>().FirstOrDefault();
-
-        public static T[] FindObjectsOfType<T>() where T : Object =>
-            EngineHost.AllComponents(false).OfType<T>().ToArray();
     }
 
     public sealed partial class GameObject : Object
@@ -112,9 +107,6 @@ namespace UnityEngine
         public static GameObject Find(string name) =>
             EngineHost.AllObjects().FirstOrDefault(g => g.activeInHierarchy && g.name == name);
 
-        public static GameObject FindWithTag(string tag) =>
-            EngineHost.AllObjects().FirstOrDefault(g => g.activeInHierarchy && g.tag == tag);
-
         public void SendMessage(string methodName, object value = null) =>
             EngineHost.SendMessage(this, methodName, value == null ? Array.Empty<object>() : new[] { value });
     }
@@ -161,7 +153,6 @@ namespace UnityEngine
             return default;
         }
 
-        public T[] GetComponents<T>() => gameObject.components.Where(c => !c.destroyed).OfType<T>().ToArray();
     }
 
     public partial class Behaviour : Component
@@ -192,11 +183,9 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(System.Collections.IEnumerator routine) => EngineHost.StartCoroutine(this, routine);
         public void StopCoroutine(Coroutine routine) => EngineHost.StopCoroutine(routine);
-        public void StopAllCoroutines() => EngineHost.StopCoroutines(this);
         public void InvokeRepeating(string methodName, float time, float repeatRate) => EngineHost.InvokeRepeating(this, methodName, time, repeatRate);
         public void Invoke(string methodName, float time) => EngineHost.InvokeRepeating(this, methodName, time, -1);
         public void CancelInvoke() => EngineHost.CancelInvoke(this);
-        public static void print(object message) => Debug.Log(message);
     }
 
     public partial class ScriptableObject : Object
@@ -246,11 +235,9 @@ namespace UnityEngine
         }
 
         public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
-        public Vector3 localEulerAngles { get => localRotation.eulerAngles; set => localRotation = Quaternion.Euler(value); }
         public Vector3 forward => rotation * Vector3.forward;
         public Vector3 right => rotation * Vector3.right;
         public Vector3 up => rotation * Vector3.up;
-        public int childCount => children.Count;
         public Transform root => parentTransform is null ? this : parentTransform.root;
 
         public void SetParent(Transform newParent) => SetParent(newParent, true);
@@ -284,12 +271,6 @@ namespace UnityEngine
             return t;
         }
 
-        public void Translate(Vector3 translation) => position += translation;
-        public void Rotate(Vector3 eulers) => localRotation = localRotation * Quaternion.Euler(eulers);
-        public void LookAt(Vector3 worldPosition) => rotation = Quaternion.LookRotation(worldPosition - position);
-        public void LookAt(Transform target) => LookAt(target.position);
-        public Vector3 TransformPoint(Vector3 p) => position + rotation * p;
-        public Vector3 TransformDirection(Vector3 d) => rotation * d;
         public System.Collections.IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
     }
 

@@ -24,7 +24,6 @@ namespace UnityEngine.Events
         readonly List<UnityAction> listeners = new();
         public void AddListener(UnityAction call) => listeners.Add(call);
         public void RemoveListener(UnityAction call) => listeners.Remove(call);
-        public void RemoveAllListeners() => listeners.Clear();
         public void Invoke() { foreach (UnityAction a in listeners.ToArray()) a(); }
     }
 
@@ -69,7 +68,6 @@ namespace UnityEngine.EventSystems
     {
         public PointerEventData(IntPtr pointer) : base(pointer) { }
         public PointerEventData() { }
-        public Vector2 scrollDelta { get; set; }
         public Vector2 position { get; set; }
     }
 
@@ -95,7 +93,6 @@ namespace UnityEngine.UI
         public Image(IntPtr pointer) : base(pointer) { }
         public Image() { }
         public Sprite sprite { get; set; }
-        public float fillAmount { get; set; } = 1f;
     }
 
     public partial class RawImage : Graphic
@@ -162,8 +159,6 @@ namespace UnityEngine.UI
         public ScrollRect() { }
 
         public RectTransform content { get; set; }
-        public float verticalNormalizedPosition { get; set; }
-        public float horizontalNormalizedPosition { get; set; }
         public bool IsDragging { get; private set; }
         public virtual void OnBeginDrag(PointerEventData eventData) => IsDragging = true;
         public virtual void OnDrag(PointerEventData eventData) { }
@@ -196,9 +191,7 @@ namespace TMPro
 
         public int maxVisibleCharacters { get; set; } = 99999;
         public TMP_TextInfo textInfo => info;
-        public float fontSize { get; set; } = 36f;
         public void SetText(string sourceText) => text = sourceText;
-        public void ForceMeshUpdate() { }
     }
 
     public partial class TextMeshProUGUI : TMP_Text
