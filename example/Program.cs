@@ -94,6 +94,10 @@ static class Program
         input.Disable();
         Il2CppCall call = IL2CPP.Calls[^1];
         Say($"InputMaster.Disable() reached the stand-in as {call} on the object {(call.Receiver == input.Pointer ? "it was called on" : "?")}");
+        var head = new GameObject("Player Head").AddComponent<Renrafen.PlayerHead>();
+        head.bobAmount = new Vector3(0.1f, 0.05f, 0f);
+        DataManager.FOLDER_NAME = "Saves";
+        Say($"PlayerHead keeps the struct bobAmount = {head.bobAmount}; DataManager keeps the static FOLDER_NAME = {DataManager.FOLDER_NAME}");
         var options = new OptionsData { masterVolume = 0.8f, fov = 95f, vsync = true };
         DataManager.SaveOptions(options);
         call = IL2CPP.Calls[^1];

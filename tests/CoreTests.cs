@@ -3,6 +3,7 @@ using System.Linq;
 using EditorAttributes;
 using FMODUnity;
 using Il2CppInterop.Runtime;
+using Renrafen;
 using Renrafen.Data;
 using Renrafen.Input;
 using Renrafen.Utilities;
@@ -98,6 +99,9 @@ public class CoreTests
         var job = new RegisterGenericJobTypeAttribute((Il2CppSystem.Type)null);
         var type = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<InputMaster>.NativeClassPtr));
         job.ConcreteType = type;
+        var head = new GameObject("Head").AddComponent<PlayerHead>();
+        head.bobAmount = new Vector3(1, 2, 3);
+        DataManager.FOLDER_NAME = "Saves";
 
         Assert.Same(map, input.m_UI);
         Assert.Equal(7, input.m_ControllerSchemeIndex);
@@ -105,6 +109,8 @@ public class CoreTests
         Assert.Equal(("#00ff00", 1f, true), (color._HexColor_k__BackingField, color._G_k__BackingField, color._UseRGB_k__BackingField));
         Assert.Equal(((CodecType)3, 6), (codec.format, codec.channels));
         Assert.Same(type, job.ConcreteType);
+        Assert.Equal(new Vector3(1, 2, 3), head.bobAmount);
+        Assert.Equal("Saves", DataManager.FOLDER_NAME);
         Assert.False(options.ssao);
     }
 
