@@ -17,34 +17,10 @@ using Renrafen.Utilities;
 using Renrafen.Weapons.AlternateFire;
 using UnityEngine;
 using UnityEngine.Rendering;
+using static Scene;
 
 static class EnemiesJobs
 {
-    static void Say(string text) => Console.WriteLine(text);
-
-    static int Calls(string method) => IL2CPP.CallsTo(method).Count;
-
-    // What a scene sets on a [SerializeField] private field, or a property its owner fills on Awake.
-    static void Set(object target, string name, object value)
-    {
-        for (Type t = target.GetType(); t != null; t = t.BaseType)
-        {
-            FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-            if (field != null) { field.SetValue(target, value); return; }
-            PropertyInfo property = t.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-            if (property != null) { property.SetValue(target, value); return; }
-        }
-        throw new MissingMemberException(target.GetType().Name, name);
-    }
-
-    static GameObject Inactive(string name)
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        return go;
-    }
-
-    static int Count(string name) => EngineHost.AllObjects().Count(g => g.name == name);
 
     public static void Run()
     {

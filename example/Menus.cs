@@ -12,6 +12,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
+using static Scene;
 
 static class MenusJobs
 {
@@ -20,17 +21,6 @@ static class MenusJobs
         Rebind();
         MainMenu();
         Loading();
-    }
-
-    static void Say(string text) => Console.WriteLine(text);
-
-    static int Calls(string method) => IL2CPP.CallsTo(method).Count;
-
-    static T Child<T>(GameObject parent, string name) where T : Component
-    {
-        var go = new GameObject(name);
-        go.transform.SetParent(parent.transform);
-        return go.AddComponent<T>();
     }
 
     // Job 4: a keybind row shows and rebinds its action through InputManager; the page scrolls, resets and saves.

@@ -12,6 +12,7 @@ using Renrafen.Utilities;
 using TMPro;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using static Scene;
 
 static class PlayerJobs
 {
@@ -28,10 +29,6 @@ static class PlayerJobs
         Say("level objects removed (the exceptions above: the player's and the story's OnDisable ask the host for their inputs again)");
     }
 
-    static void Say(string text) => Console.WriteLine(text);
-
-    static int Calls(string method) => IL2CPP.CallsTo(method).Count;
-
     // An inactive object, so that the fields can be set before Awake, as a scene does.
     static GameObject Make(string name, Transform parent = null)
     {
@@ -39,13 +36,6 @@ static class PlayerJobs
         go.SetActive(false);
         if (parent != null) go.transform.SetParent(parent, false);
         return go;
-    }
-
-    static T Child<T>(string name, Transform parent) where T : Component
-    {
-        var go = new GameObject(name);
-        go.transform.SetParent(parent, false);
-        return go.AddComponent<T>();
     }
 
     // Job 7: PlayerManager takes its parts, shows health and armour, toggles the player menu, saves and loads
@@ -66,13 +56,13 @@ static class PlayerJobs
         var player = go.AddComponent<PlayerManager>();
         player.defaultPlayerHealth = 100;
         player.defaultPlayerArmor = 50;
-        player.healthText = Child<TextMeshProUGUI>("Health Text", hud.transform);
-        player.armorText = Child<TextMeshProUGUI>("Armor Text", hud.transform);
+        player.healthText = Child<TextMeshProUGUI>(hud, "Health Text");
+        player.armorText = Child<TextMeshProUGUI>(hud, "Armor Text");
         player.healthTextColor = Color.red;
         player.armorTextColor = Color.white;
         player.bonusTextColor = Color.green;
-        player.playerMenu = Child<Transform>("Player Menu", hud.transform).gameObject;
-        player.deathScreen = Child<Transform>("Death Screen", hud.transform).gameObject;
+        player.playerMenu = Child<Transform>(hud, "Player Menu").gameObject;
+        player.deathScreen = Child<Transform>(hud, "Death Screen").gameObject;
         player.audioSource2D = go.AddComponent<AudioSource>();
         player.deathSFX = new AudioClip { name = "Death" };
         player.audioSource3D = go.AddComponent<AudioSource>();
@@ -157,9 +147,9 @@ static class PlayerJobs
         var story = storyScreen.AddComponent<TextCoroutine>();
         story.textAreaAsset = ScriptableObject.CreateInstance<TextAreaAsset>();
         story.textAreaAsset.textArea = "The storm has passed. The lab is quiet.";
-        story.storyText = Child<TextMeshProUGUI>("Story Text", storyScreen.transform);
-        story.continuePrompt = Child<Transform>("Continue Prompt", storyScreen.transform).gameObject;
-        story.continuePromptText = Child<TextMeshProUGUI>("Continue Prompt Text", story.continuePrompt.transform);
+        story.storyText = Child<TextMeshProUGUI>(storyScreen, "Story Text");
+        story.continuePrompt = Child<Transform>(storyScreen, "Continue Prompt").gameObject;
+        story.continuePromptText = Child<TextMeshProUGUI>(story.continuePrompt, "Continue Prompt Text");
         story.continuePrompt.SetActive(false);
         storyScreen.SetActive(true);
         Say($"the continue input is the game's UI.Continue (the exception above: the host gives no action here): asked of the host {Calls("get_Continue_Public_get_InputAction_0")} time(s)");
@@ -180,7 +170,7 @@ static class PlayerJobs
         GameObject tipObject = Make("Loading Tips");
         var tips = tipObject.AddComponent<TipGenerator>();
         tips.tips = new[] { "Crouch under the lasers.", "Burp for luck.", "Rockets open cracked walls." };
-        tips.tipsText = Child<TextMeshProUGUI>("Tip Text", tipObject.transform);
+        tips.tipsText = Child<TextMeshProUGUI>(tipObject, "Tip Text");
         var shown = new System.Collections.Generic.List<string>();
         for (int i = 0; i < 6; i++)
         {
@@ -192,7 +182,7 @@ static class PlayerJobs
 
         GameObject tutorialObject = Make("Tutorial");
         var tutorial = tutorialObject.AddComponent<Tutorial>();
-        tutorial.tutorialText = Child<TextMeshProUGUI>("Tutorial Text", tutorialObject.transform);
+        tutorial.tutorialText = Child<TextMeshProUGUI>(tutorialObject, "Tutorial Text");
         tutorial.animator = tutorialObject.AddComponent<Animator>();
         tutorial.tutorialTexts.Add("Press {Shoot} to fire.");
         tutorial.tutorialTexts.Add("Press {Interact} to open doors.");
@@ -204,8 +194,8 @@ static class PlayerJobs
 
         GameObject menuObject = Make("Level Complete Menu");
         var menu = menuObject.AddComponent<LevelCompleteMenu>();
-        menu.continuePrompt = Child<Transform>("Continue Prompt", menuObject.transform).gameObject;
-        menu.audioSource = Child<AudioSource>("Toggle SFX", menuObject.transform);
+        menu.continuePrompt = Child<Transform>(menuObject, "Continue Prompt").gameObject;
+        menu.audioSource = Child<AudioSource>(menuObject, "Toggle SFX");
         menu.toggleSFX = new AudioClip { name = "Toggle" };
         var blinks = new System.Collections.Generic.List<bool>();
         menuObject.SetActive(true);

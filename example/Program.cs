@@ -14,6 +14,7 @@ using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.Splines;
+using static Scene;
 
 static class Program
 {
@@ -27,10 +28,6 @@ static class Program
         EnemiesJobs.Run();
         WorldJobs.Run();
     }
-
-    static void Say(string text) => Console.WriteLine(text);
-
-    static int Calls(string method) => IL2CPP.CallsTo(method).Count;
 
     // Job 3: InputManager makes the shared input once, disposes it on disable, and follows the control scheme.
     static void SharedInput()

@@ -15,6 +15,7 @@ using Renrafen.Utilities;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Audio;
+using static Scene;
 
 static class WorldJobs
 {
@@ -25,12 +26,6 @@ static class WorldJobs
         ShowerAndPlatform();
         GameManagerProxy();
     }
-
-    static void Say(string text) => Console.WriteLine(text);
-
-    // What the scene file sets on a component's serialized fields, private ones included.
-    internal static void Set(object target, string field, object value) =>
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
 
     internal static T Get<T>(object target, string field) =>
         (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);

@@ -14,12 +14,11 @@ using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.Splines;
 using Xunit;
+using static Scene;
 
 public class CoreTests
 {
     public CoreTests() => EngineHost.Reset();
-
-    static int Calls(string method) => IL2CPP.CallsTo(method).Count;
 
     // Job 2: the start makes its scenes, runs frames and drives every job once.
     [Fact]

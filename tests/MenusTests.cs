@@ -12,17 +12,10 @@ using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
 using Xunit;
+using static Scene;
 
 public class MenusTests
 {
-    static T Child<T>(GameObject parent, string name) where T : Component
-    {
-        var go = new GameObject(name);
-        go.transform.SetParent(parent.transform);
-        return go.AddComponent<T>();
-    }
-
-    static int Calls(string method) => IL2CPP.CallsTo(method).Count;
 
     const string GetAsset = "get_asset_Public_get_InputActionAsset_0";
 

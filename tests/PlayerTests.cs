@@ -11,22 +11,10 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using Xunit;
+using static Scene;
 
 public class PlayerTests
 {
-    static GameObject Inactive(string name)
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        return go;
-    }
-
-    static T Child<T>(string name, GameObject parent) where T : Component
-    {
-        var go = new GameObject(name);
-        go.transform.SetParent(parent.transform, false);
-        return go.AddComponent<T>();
-    }
 
     // The level's player as a scene holds it, with the shared input made first.
     static PlayerManager Player(bool godMode = false)
@@ -41,10 +29,10 @@ public class PlayerTests
         player.healthTextColor = Color.red;
         player.bonusTextColor = Color.green;
         player.godMode = godMode;
-        player.healthText = Child<TextMeshProUGUI>("Health", go);
-        player.armorText = Child<TextMeshProUGUI>("Armor", go);
-        player.playerMenu = Child<Transform>("Menu", go).gameObject;
-        player.deathScreen = Child<Transform>("Death", go).gameObject;
+        player.healthText = Child<TextMeshProUGUI>(go, "Health");
+        player.armorText = Child<TextMeshProUGUI>(go, "Armor");
+        player.playerMenu = Child<Transform>(go, "Menu").gameObject;
+        player.deathScreen = Child<Transform>(go, "Death").gameObject;
         player.audioSource2D = go.AddComponent<AudioSource>();
         player.deathSFX = new AudioClip();
         player.audioSource3D = go.AddComponent<AudioSource>();
@@ -180,9 +168,9 @@ public class PlayerTests
         var story = go.AddComponent<TextCoroutine>();
         story.textAreaAsset = ScriptableObject.CreateInstance<TextAreaAsset>();
         story.textAreaAsset.textArea = text;
-        story.storyText = Child<TextMeshProUGUI>("Text", go);
-        story.continuePrompt = Child<Transform>("Prompt", go).gameObject;
-        story.continuePromptText = Child<TextMeshProUGUI>("Prompt Text", go);
+        story.storyText = Child<TextMeshProUGUI>(go, "Text");
+        story.continuePrompt = Child<Transform>(go, "Prompt").gameObject;
+        story.continuePromptText = Child<TextMeshProUGUI>(go, "Prompt Text");
         story.continuePrompt.SetActive(false);
         go.SetActive(true);
         return story;
@@ -226,7 +214,7 @@ public class PlayerTests
         GameObject go = Inactive("Tips");
         var tips = go.AddComponent<TipGenerator>();
         tips.tips = new[] { "one", "two" };
-        tips.tipsText = Child<TextMeshProUGUI>("Tip", go);
+        tips.tipsText = Child<TextMeshProUGUI>(go, "Tip");
         string last = null;
         for (int i = 0; i < 20; i++)
         {
@@ -244,7 +232,7 @@ public class PlayerTests
         new GameObject("Input").AddComponent<InputManager>();
         GameObject go = Inactive("Tutorial");
         var tutorial = go.AddComponent<Tutorial>();
-        tutorial.tutorialText = Child<TextMeshProUGUI>("Text", go);
+        tutorial.tutorialText = Child<TextMeshProUGUI>(go, "Text");
         tutorial.animator = go.AddComponent<Animator>();
         tutorial.tutorialTexts.AddRange(new[] { "first", "second" });
         int before = IL2CPP.CallsTo("get_asset_Public_get_InputActionAsset_0").Count;
@@ -261,8 +249,8 @@ public class PlayerTests
         EngineHost.Reset();
         GameObject go = Inactive("Level Complete");
         var menu = go.AddComponent<LevelCompleteMenu>();
-        menu.continuePrompt = Child<Transform>("Prompt", go).gameObject;
-        menu.audioSource = Child<AudioSource>("SFX", go);
+        menu.continuePrompt = Child<Transform>(go, "Prompt").gameObject;
+        menu.audioSource = Child<AudioSource>(go, "SFX");
         menu.toggleSFX = new AudioClip();
         Time.timeScale = 0f;
         go.SetActive(true);

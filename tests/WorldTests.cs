@@ -15,11 +15,10 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.Audio;
 using Xunit;
+using static Scene;
 
 public class WorldTests
 {
-    static void Set(object target, string field, object value) =>
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
 
     static ItemPickup MakeItem(string id)
     {
