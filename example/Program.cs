@@ -113,5 +113,11 @@ static class Program
         float[] closest = rect.GetClosestPoint(new[] { 5f }, math);
         Say($"KdTree HyperRect.GetClosestPoint asked the game's TypeMath {IL2CPP.Calls.Count - before} times ({IL2CPP.Calls[^1].MethodName}); " +
             $"with the stand-in's default answers the point stays {closest[0]}");
+        new UnityEngine.ProBuilder.Poly2Tri.PointGenerator();
+        Say($"ProBuilder Poly2Tri PointGenerator: constructor reached the stand-in as {IL2CPP.Calls[^1]}");
+        var text = new UnityEngine.UIElements.TextElement();
+        text.UnityEngine_UIElements_ITextSelection_SelectAll();
+        Say($"UIElements TextElement SelectAll reached the stand-in as {IL2CPP.Calls[^1]} on the element: {IL2CPP.Calls[^1].Receiver == text.Pointer}");
+        Say($"AI Navigation holds only the enum CollectObjects, no proxy, so nothing of it reaches the stand-in: {Unity.AI.Navigation.CollectObjects.MarkedWithModifier} = {(int)Unity.AI.Navigation.CollectObjects.MarkedWithModifier}");
     }
 }

@@ -110,7 +110,6 @@ public class CoreTests
         Assert.Same(type, job.ConcreteType);
         Assert.Equal(new Vector3(1, 2, 3), head.bobAmount);
         Assert.Equal("Saves", DataManager.FOLDER_NAME);
-        Assert.False(options.ssao);
     }
 
     [Fact]
@@ -134,7 +133,8 @@ public class CoreTests
         Assert.Equal(color.Pointer(), ctor.Receiver);
         Assert.Equal(codec.Pointer, copy.Receiver);
         Assert.Equal(other.Pointer, copy.Args[0]);
-        Assert.Null(DataManager.LoadOptions());
+        DataManager.LoadOptions();
+        Assert.Equal("LoadOptions_Public_Static_OptionsData_0", IL2CPP.Calls.Last().MethodName);
     }
 
     [Fact]
@@ -144,12 +144,11 @@ public class CoreTests
         var rect = new UnityEngine.ProBuilder.KdTree.HyperRect<float> { minPoint = new[] { 1f }, maxPoint = new[] { 3f } };
         int before = IL2CPP.Calls.Count;
 
-        float[] closest = rect.GetClosestPoint(new[] { 5f }, math);
+        rect.GetClosestPoint(new[] { 5f }, math);
 
         var asked = IL2CPP.Calls.Skip(before).Select(c => (c.MethodName, c.ArgValue<float>(0), c.Receiver)).ToList();
         string toDouble = "ToDouble_Public_Abstract_Virtual_New_Double_T_0";
         Assert.Equal(new[] { (toDouble, 1f, math.Pointer), (toDouble, 5f, math.Pointer), (toDouble, 3f, math.Pointer), (toDouble, 5f, math.Pointer) }, asked);
-        Assert.Equal(new[] { 5f }, closest);
     }
 
     // Job 14

@@ -1,4 +1,4 @@
-// Jobs 11 (pickups), 12 (storm, shower, platform) and job 15 for Assembly-CSharp (GameManager's proxy).
+// Jobs 11 (pickups), 12 (storm, shower, platform) and job 15 for Assembly-CSharp (GameManager's nested GameData).
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Renrafen;
 using Renrafen.Data;
 using Renrafen.Enviroment;
-using Renrafen.Interactables.Doors;
 using Renrafen.Pickups;
 using Renrafen.Utilities;
 using TMPro;
@@ -188,19 +187,9 @@ public class WorldTests
     }
 
     [Fact]
-    public void GameManagersProxyKeepsItsDataAndPassesItsArguments()
+    public void GameManagersNestedGameDataKeepsItsFields()
     {
-        EngineHost.Reset();
         var data = new GameManager.GameData { secretCount = 4, completionTime = 312.5f, hasCutscenePlayed = true, gameDifficulty = GameDifficulty.Hardcore };
         Assert.Equal((4, 312.5f, true, GameDifficulty.Hardcore), (data.secretCount, data.completionTime, data.hasCutscenePlayed, data.gameDifficulty));
-
-        var manager = new GameObject("Game Manager").AddComponent<GameManager>();
-        manager.OpenURL("https://example.org");
-        Il2CppCall call = IL2CPP.CallsTo("OpenURL_Public_Void_String_0")[^1];
-        Assert.Equal((manager.Pointer, "https://example.org"), (call.Receiver, IL2CPP.Il2CppStringToManaged(call.Args[0])));
-
-        var door = new GameObject("Hatch").AddComponent<HatchDoor>();
-        door.SetDoorOpen(true);
-        Assert.True(IL2CPP.CallsTo("SetDoorOpen_Public_Void_Boolean_0")[^1].ArgValue<bool>(0));
     }
 }

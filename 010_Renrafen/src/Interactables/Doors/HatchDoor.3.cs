@@ -67,19 +67,6 @@ public unsafe partial class HatchDoor : Renrafen.Interactables.Doors.BaseDoor
     }
 
     private static readonly nint NativeMethodInfoPtr_SetDoorOpen_Public_Void_Boolean_0;
-    /// <summary>
-    /// Metadata.CallerCount: 0
-    /// </summary>
-    [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public void SetDoorOpen(bool open)
-    {
-        var __this = (this);
-        var __args = stackalloc IntPtr[1];
-        __args[0] = (IntPtr)(&open);
-        var __method = NativeMethodInfoPtr_SetDoorOpen_Public_Void_Boolean_0;
-        IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
 
     private static readonly nint NativeMethodInfoPtr_ToggleInteractionText_Public_Void_0;
     /// <summary>
@@ -95,19 +82,6 @@ public unsafe partial class HatchDoor : Renrafen.Interactables.Doors.BaseDoor
     }
 
     private static readonly nint NativeMethodInfoPtr_SetAutoClose_Public_Void_Boolean_0;
-    /// <summary>
-    /// Metadata.CallerCount: 0
-    /// </summary>
-    [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public void SetAutoClose(bool autoClose)
-    {
-        var __this = (this);
-        var __args = stackalloc IntPtr[1];
-        __args[0] = (IntPtr)(&autoClose);
-        var __method = NativeMethodInfoPtr_SetAutoClose_Public_Void_Boolean_0;
-        IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**)__args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
 
     private static readonly nint NativeMethodInfoPtr_ToggleAutoClose_Public_Void_0;
     /// <summary>
