@@ -17,6 +17,7 @@ using Renrafen.Utilities;
 using Renrafen.Weapons.AlternateFire;
 using UnityEngine;
 using UnityEngine.Rendering;
+using UnityEngine.Rendering.Universal;
 using static Scene;
 
 static class EnemiesJobs
@@ -49,8 +50,8 @@ static class EnemiesJobs
         skull.AddComponent<TentacleProjectile>();
 
         GameObject tentacleObject = Inactive("Tentacle");
-        tentacleObject.AddComponent<Light>();
-        tentacleObject.AddComponent<SphereCollider>();
+        tentacleObject.AddComponent<Light2D>();
+        tentacleObject.AddComponent<CircleCollider2D>();
         Tentacle tentacle = tentacleObject.AddComponent<Tentacle>();
         tentacle.enemyHealth = 40;
         tentacle.enemyDamage = new EnemyDifficultyStats();

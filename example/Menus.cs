@@ -111,8 +111,9 @@ static class MenusJobs
         Say($"opened: save check asked of the host {Calls("get_GAME_DATA_EXISTS_Public_Static_get_Boolean_0") - saveChecks} time(s), no save -> "
             + $"Continue interactable = {menu.continueButton.interactable}; version '{menu.versionText.text}'; "
             + $"timeScale {Time.timeScale}; selected '{EventSystem.current.currentSelectedGameObject.name}'");
-        Say($"Pause and Back inputs joined up to their host (OnEnable's and Start's exceptions logged above): UI.Pause asked {Calls("get_Pause_Public_get_InputAction_0")} time(s), "
-            + $"UI.Back {Calls("get_Back_Public_get_InputAction_0")} time(s)");
+        int ui = IL2CPP.Calls.FindLastIndex(c => c.MethodName == "get_UI_Public_get_UIActions_0");
+        Say($"Back and Pause inputs joined up to their host (OnEnable's exception logged above): UI asked of the menu's own InputMaster: "
+            + $"{IL2CPP.Calls[ui].Receiver == menu.Input.Pointer}, then {IL2CPP.Calls[ui + 1].MethodName} to enable and hook Back");
         menu.ToggleMenu(1);
         menu.ToggleOptionsMenu(2);
         Say($"ToggleMenu(1) -> {Active(menu.menus)}; ToggleOptionsMenu(2) -> {Active(menu.optionMenus)}");

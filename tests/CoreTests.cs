@@ -174,6 +174,9 @@ public class CoreTests
             Assert.Equal(2f * i, mesh.vertices[2 * i].z, 3);
         }
 
+        int[] first = mesh.triangles;
+        Assert.True(Vector3.Cross(mesh.vertices[first[1]] - mesh.vertices[first[0]], mesh.vertices[first[2]] - mesh.vertices[first[0]]).y > 0);
+
         road.SetActive(false);
         container.Spline.Add(new BezierKnot(new float3(0, 0, 16)));
         Assert.Equal(2f * 4, road.GetComponent<MeshFilter>().mesh.vertices[8].z, 3);

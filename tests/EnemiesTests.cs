@@ -16,6 +16,7 @@ using Renrafen.Utilities;
 using Renrafen.Weapons.AlternateFire;
 using UnityEngine;
 using UnityEngine.Rendering;
+using UnityEngine.Rendering.Universal;
 using Xunit;
 using static Scene;
 
@@ -37,8 +38,8 @@ public class EnemiesTests
         GameObject skull = Inactive("Skull");
         skull.AddComponent<TentacleProjectile>();
         GameObject go = Inactive("Tentacle");
-        go.AddComponent<Light>();
-        go.AddComponent<SphereCollider>();
+        go.AddComponent<Light2D>();
+        go.AddComponent<CircleCollider2D>();
         Tentacle tentacle = go.AddComponent<Tentacle>();
         tentacle.enemyHealth = health;
         tentacle.enemyDamage = new EnemyDifficultyStats();
@@ -114,6 +115,8 @@ public class EnemiesTests
         Assert.Equal(1, Calls("IncreaseKillCount_Public_Void_0") - before);
         Assert.Equal(0, tentacle.enemyHealth);
         Assert.Equal(EnemyBase.AIState.Dead, tentacle.state);
+        EngineHost.Send(tentacle, "DisableFuseCollider");
+        Assert.False(tentacle.GetComponent<CircleCollider2D>().enabled);
     }
 
     [Theory]
@@ -185,7 +188,7 @@ public class EnemiesTests
         knife.gameObject.SetActive(false);
 
         Tentacle enemy = Tentacle(100, null);
-        Collider body = enemy.GetComponent<SphereCollider>();
+        Collider body = enemy.gameObject.AddComponent<SphereCollider>();
         Physics.NextHits.Enqueue(Hit(body, 1.5f));
         EngineHost.Send(knife, "Slash");
         Assert.Equal(65, enemy.enemyHealth);
@@ -300,5 +303,23 @@ public class EnemiesTests
         go.SetActive(false);
         Assert.Equal(60f, look.playerCamera.fieldOfView);
         Assert.Equal(28f, look.lookSensitivity, 3);
+    }
+
+    [Fact]
+    public void SniperZoomAtLevel2IsTheBaseZoomWhateverTheLevelBefore()
+    {
+        EngineHost.Reset();
+        GameObject go = Inactive("Sniper Rifle");
+        SniperRifle sniper = go.AddComponent<SniperRifle>();
+        sniper.animator = go.AddComponent<Animator>();
+        go.SetActive(true);
+
+        UpgradeShop.upgradeLevel = 4;
+        EngineHost.RunFrame();
+        UpgradeShop.upgradeLevel = 2;
+        EngineHost.RunFrame();
+        UpgradeShop.upgradeLevel = -1;
+
+        Assert.Equal((24f, 0.75f), (sniper.zoomFOV, sniper.zoomSpeed));
     }
 }

@@ -138,7 +138,6 @@ public class MenusTests
         EngineHost.Reset();
         Time.timeScale = 0f;
         int saveChecks = Calls("get_GAME_DATA_EXISTS_Public_Static_get_Boolean_0");
-        int pause = Calls("get_Pause_Public_get_InputAction_0");
 
         MenuManager menu = Menu();
         menu.ToggleMenu(1);
@@ -148,9 +147,25 @@ public class MenusTests
         Assert.False(menu.continueButton.interactable);
         Assert.Equal(Application.version, menu.versionText.text);
         Assert.Equal(1f, Time.timeScale);
-        Assert.Equal(pause + 1, Calls("get_Pause_Public_get_InputAction_0"));
         Assert.Equal("Options", Active(menu.menus));
         Assert.Equal("Other", Active(menu.optionMenus));
+    }
+
+    [Fact]
+    public void Job5_BackIsEnabledOnTheMenusOwnInputEachTimeItOpens()
+    {
+        EngineHost.Reset();
+        MenuManager menu = Menu();
+        InputMaster first = menu.Input;
+
+        menu.gameObject.SetActive(false);
+        menu.gameObject.SetActive(true);
+
+        var calls = IL2CPP.Calls;
+        int ui = calls.FindLastIndex(c => c.MethodName == "get_UI_Public_get_UIActions_0");
+        Assert.NotSame(first, menu.Input);
+        Assert.Equal(menu.Input.Pointer, calls[ui].Receiver);
+        Assert.Equal("get_Back_Public_get_InputAction_0", calls[ui + 1].MethodName);
     }
 
     [Theory]

@@ -124,6 +124,36 @@ public class WorldTests
     }
 
     [Fact]
+    public void AStormStoppedDuringItsFlashesDoesNotComeBack()
+    {
+        EngineHost.Reset();
+        StormController storm = MakeStorm(out _, out _);
+        Set(storm, "timeBetweenThunder", 0f);
+        EngineHost.RunFrame();
+
+        storm.CanStorm(false);
+        EngineHost.RunSeconds(30f);
+
+        Assert.Equal(4, storm.GetComponent<AudioSource>().Played.Count);
+    }
+
+    [Fact]
+    public void FlashesLessThanAFlashApartLeaveTheBoltsAndTheSkyAtRest()
+    {
+        EngineHost.Reset();
+        StormController storm = MakeStorm(out _, out List<GameObject> lightning);
+        float sky = RenderSettings.skybox.GetFloat("_Exposure");
+
+        storm.TriggerLightning(lightning[0]);
+        EngineHost.RunSeconds(0.1f);
+        storm.TriggerLightning(lightning[0]);
+        storm.TriggerLightning(lightning[1]);
+        EngineHost.RunSeconds(0.5f);
+
+        Assert.Equal((1f, 1f, sky), (lightning[0].GetComponent<Light>().intensity, lightning[1].GetComponent<Light>().intensity, RenderSettings.skybox.GetFloat("_Exposure")));
+    }
+
+    [Fact]
     public void APausedStormDoesNotStart()
     {
         EngineHost.Reset();

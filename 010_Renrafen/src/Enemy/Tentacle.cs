@@ -8,7 +8,7 @@ using UnityEngine.Rendering.Universal;
 
 namespace Renrafen.Enemy
 {
-    [RequireComponent(typeof(Light))]
+    [RequireComponent(typeof(Light2D))]
     public class Tentacle : EnemyBase
     {
         #region Exposed Variables
@@ -116,7 +116,7 @@ namespace Renrafen.Enemy
         // Disable collider on the fuse.
         private void DisableFuseCollider()
         {
-            GetComponent<SphereCollider>().enabled = false;
+            GetComponent<CircleCollider2D>().enabled = false;
         }
 
         // Reset Healthpoint back to max.

@@ -47,6 +47,7 @@ namespace Renrafen.Enviroment
         private float defaultSkyboxExposure;
         [SerializeField, ReadOnly]
         private Material skyboxMaterial;
+        private bool isStorming;
 
         private void Awake()
         {
@@ -72,7 +73,7 @@ namespace Renrafen.Enviroment
             if (Time.timeScale == 0) //The game is paused at zero scale
                 return;
 
-            if(canStorm) //If the player can storm do all the things
+            if(canStorm && !isStorming) //If the player can storm do all the things
             {
                 if (timeBetweenThunder > 0)
                     timeBetweenThunder -= Time.deltaTime;
@@ -110,7 +111,7 @@ namespace Renrafen.Enviroment
         //The storm process
         private IEnumerator StormRoutine(int lightningNumber)
         {
-            canStorm = false; //Dont allow it to keep happening
+            isStorming = true; //Dont allow it to keep happening
 
             int i = 0; //Flash counter
 
@@ -135,7 +136,7 @@ namespace Renrafen.Enviroment
             }
 
             timeBetweenThunder = UnityEngine.Random.Range(randomTimeBetweenThunder.x, randomTimeBetweenThunder.y); //Once done storming set a random time again for when the next storm will be
-            canStorm = true; //Allow the stormming to happen again
+            isStorming = false; //Allow the stormming to happen again
         }
     }
 }

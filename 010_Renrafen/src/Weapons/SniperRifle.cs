@@ -93,10 +93,9 @@ namespace Renrafen.Weapons
         {
             base.Update();
 
-            // Below level 2, including -1, the base zoom applies. Level 2 matches no branch and
-            // keeps the current values. Higher levels narrow the view and speed up the zoom; level
-            // 6 gives FOV 8 at speed 1.45.
-            if (UpgradeShop.upgradeLevel >= 2 == false)
+            // Up to level 2, including -1, the base zoom applies. Higher levels narrow the view and
+            // speed up the zoom; level 6 gives FOV 8 at speed 1.45.
+            if (UpgradeShop.upgradeLevel <= 2)
             {
                 zoomMouseLook = false;
                 zoomFOV = 24;

@@ -122,7 +122,7 @@ namespace Renrafen.Utilities.Components.Splines
         {
             this.splineContainer.Spline.Evaluate(t, out float3 position, out float3 forward, out float3 up);
             // Normalizing keeps each edge exactly half of roadWidth from the centre.
-            Vector3 c = Vector3.Cross(forward, up).normalized;
+            Vector3 c = Vector3.Cross(up, forward).normalized;
             vertPoint01 = (Vector3)position + (c * (this.roadWidth / 2f));
             vertPoint02 = (Vector3)position + (-1f * (c * (this.roadWidth / 2f)));
         }

@@ -48,23 +48,22 @@ namespace Renrafen.UI.Menus
             Time.timeScale = 1f;
         }
 
-        private void Start()
-        {
-            //Subscribe to the back button delegate.
-            Input.UI.Back.performed += GoBack;
-        }
-
         private void OnEnable()
         {
             state = 0;
             Input = new InputMaster();
 
+            //Subscribe to the back button delegate.
+            Input.UI.Back.Enable();
+            Input.UI.Back.performed += GoBack;
             Input.UI.Pause.Enable();
             Input.UI.Pause.performed += GoBack;
         }
 
         private void OnDisable()
         {
+            Input.UI.Back.Disable();
+            Input.UI.Back.performed -= GoBack;
             Input.UI.Pause.Disable();
             Input.UI.Pause.performed -= GoBack;
         }
