@@ -54,7 +54,6 @@ namespace UnityEngine.InputSystem
 
     public partial struct InputBinding
     {
-        public string name { get; set; }
         public string path { get; set; }
         public string overridePath { get; set; }
         public bool isComposite { get; set; }
@@ -73,7 +72,6 @@ namespace UnityEngine.InputSystem
         }
 
         internal readonly List<InputBinding> bindingList = new();
-        bool pressedThisFrame;
 
         public string name { get; }
         public InputActionMap actionMap { get; internal set; }
@@ -136,7 +134,6 @@ namespace UnityEngine.InputSystem
         internal readonly List<InputAction> actionList = new();
 
         public string name { get; }
-        public InputActionAsset asset { get; internal set; }
         public ReadOnlyArray<InputAction> actions => new ReadOnlyArray<InputAction>(actionList.ToArray());
 
         public InputAction AddAction(string name, InputActionType type = InputActionType.Value, string binding = null)
@@ -147,8 +144,6 @@ namespace UnityEngine.InputSystem
         }
 
         public InputAction FindAction(string nameOrId) => actionList.FirstOrDefault(a => string.Equals(a.name, nameOrId, StringComparison.OrdinalIgnoreCase));
-        public void Enable() { foreach (InputAction a in actionList) a.Enable(); }
-        public void Disable() { foreach (InputAction a in actionList) a.Disable(); }
     }
 
     public partial class InputActionAsset : ScriptableObject

@@ -41,12 +41,6 @@ namespace UnityEngine.Splines
             Changed?.Invoke(this, knots.Count - 1, SplineModification.KnotInserted);
         }
 
-        public void RemoveAt(int index)
-        {
-            knots.RemoveAt(index);
-            Changed?.Invoke(this, index, SplineModification.KnotRemoved);
-        }
-
         public IEnumerator<BezierKnot> GetEnumerator() => knots.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }

@@ -11,7 +11,6 @@ namespace UnityEngine
     {
         public AudioClip(IntPtr pointer) : base(pointer) { }
         public AudioClip() { }
-        public float length { get; set; } = 1f;
     }
 
     public partial class AudioSource : Behaviour
@@ -24,8 +23,6 @@ namespace UnityEngine
 
         public AudioClip clip { get; set; }
         public float pitch { get; set; } = 1f;
-        public float volume { get; set; } = 1f;
-        public bool loop { get; set; }
         public bool isPlaying { get; private set; }
 
         public void Play()
@@ -35,9 +32,7 @@ namespace UnityEngine
         }
 
         public void Stop() => isPlaying = false;
-        public void Pause() => isPlaying = false;
         public void PlayOneShot(AudioClip clip) => Played.Add(clip);
-        public void PlayOneShot(AudioClip clip, float volumeScale) => Played.Add(clip);
     }
 
     public partial class Animator : Behaviour
@@ -48,12 +43,8 @@ namespace UnityEngine
         public readonly Dictionary<string, object> Parameters = new();
         public readonly List<string> PlayedStates = new();
 
-        public float speed { get; set; } = 1f;
         public void SetBool(string name, bool value) => Parameters[name] = value;
         public bool GetBool(string name) => Parameters.TryGetValue(name, out object v) && (bool)v;
-        public void SetFloat(string name, float value) => Parameters[name] = value;
-        public void Play(string stateName) => PlayedStates.Add(stateName);
-        public void Play(string stateName, int layer) => PlayedStates.Add(stateName);
         public void Play(string stateName, int layer, float normalizedTime) => PlayedStates.Add(stateName);
     }
 
@@ -62,9 +53,7 @@ namespace UnityEngine
         public Animation(IntPtr pointer) : base(pointer) { }
         public Animation() { }
         public int PlayCount { get; private set; }
-        public bool isPlaying => PlayCount > 0;
         public bool Play() { PlayCount++; return true; }
-        public bool Play(string name) => Play();
     }
 
     public partial class ParticleSystem : Component
@@ -75,10 +64,7 @@ namespace UnityEngine
         public bool isPlaying { get; private set; }
         internal bool emissionEnabled = true;
         public void Play() => isPlaying = true;
-        public void Play(bool withChildren) => isPlaying = true;
         public void Stop() => isPlaying = false;
-        public void Stop(bool withChildren) => isPlaying = false;
-        public void Clear() { }
         public EmissionModule emission => new EmissionModule(this);
 
         public struct EmissionModule
@@ -96,27 +82,8 @@ namespace UnityEngine
         public Material(Material source) { name = source.name; foreach (var p in source.floats) floats[p.Key] = p.Value; }
 
         readonly Dictionary<string, float> floats = new();
-        public Color color { get; set; } = Color.white;
         public void SetFloat(string name, float value) => floats[name] = value;
         public float GetFloat(string name) => floats.TryGetValue(name, out float v) ? v : 0f;
-    }
-
-    public partial class Shader : Object
-    {
-        public Shader(IntPtr pointer) : base(pointer) { }
-        public Shader() { }
-    }
-
-    public partial class Texture : Object
-    {
-        public Texture(IntPtr pointer) : base(pointer) { }
-        public Texture() { }
-    }
-
-    public partial class Texture2D : Texture
-    {
-        public Texture2D(IntPtr pointer) : base(pointer) { }
-        public Texture2D() { }
     }
 
     public partial class Sprite : Object
@@ -151,7 +118,6 @@ namespace UnityEngine
         public void SetVertices(List<Vector3> inVertices) => vertices = inVertices.ToArray();
         public void SetUVs(int channel, List<Vector2> uvs) { if (channel == 0) uv = uvs.ToArray(); }
         public void SetTriangles(int[] triangles, int submesh) => this.triangles = (int[])triangles.Clone();
-        public void SetTriangles(List<int> triangles, int submesh) => this.triangles = triangles.ToArray();
         public void RecalculateNormals() { }
         public void RecalculateBounds() { }
     }
@@ -180,15 +146,12 @@ namespace UnityEngine
     public partial class SkinnedMeshRenderer : Renderer { public SkinnedMeshRenderer(IntPtr pointer) : base(pointer) { } public SkinnedMeshRenderer() { } }
     public partial class ParticleSystemRenderer : Renderer { public ParticleSystemRenderer(IntPtr pointer) : base(pointer) { } public ParticleSystemRenderer() { } }
     public partial class TrailRenderer : Renderer { public TrailRenderer(IntPtr pointer) : base(pointer) { } public TrailRenderer() { } }
-    public partial class LineRenderer : Renderer { public LineRenderer(IntPtr pointer) : base(pointer) { } public LineRenderer() { } }
 
     public partial class Light : Behaviour
     {
         public Light(IntPtr pointer) : base(pointer) { }
         public Light() { }
         public float intensity { get; set; } = 1f;
-        public float range { get; set; } = 10f;
-        public Color color { get; set; } = Color.white;
     }
 
     public partial class Camera : Behaviour
@@ -196,19 +159,6 @@ namespace UnityEngine
         public Camera(IntPtr pointer) : base(pointer) { }
         public Camera() { }
         public float fieldOfView { get; set; } = 60f;
-    }
-
-    public partial class Canvas : Behaviour
-    {
-        public Canvas(IntPtr pointer) : base(pointer) { }
-        public Canvas() { }
-    }
-
-    public partial class CanvasGroup : Behaviour
-    {
-        public CanvasGroup(IntPtr pointer) : base(pointer) { }
-        public CanvasGroup() { }
-        public bool interactable { get; set; } = true;
     }
 
     public partial class Collider : Component
@@ -221,23 +171,17 @@ namespace UnityEngine
     public partial class BoxCollider : Collider { public BoxCollider(IntPtr pointer) : base(pointer) { } public BoxCollider() { } }
     public partial class SphereCollider : Collider { public SphereCollider(IntPtr pointer) : base(pointer) { } public SphereCollider() { } }
     public partial class CapsuleCollider : Collider { public CapsuleCollider(IntPtr pointer) : base(pointer) { } public CapsuleCollider() { } }
-    public partial class MeshCollider : Collider { public MeshCollider(IntPtr pointer) : base(pointer) { } public MeshCollider() { } }
 
     public partial class CharacterController : Collider
     {
         public CharacterController(IntPtr pointer) : base(pointer) { }
         public CharacterController() { }
-        public float height { get; set; } = 2f;
-        public float radius { get; set; } = 0.5f;
-        public Vector3 velocity { get; private set; }
-        public void Move(Vector3 motion) { transform.position += motion; velocity = Time.deltaTime > 0 ? motion / Time.deltaTime : Vector3.zero; }
     }
 
     public partial class Rigidbody : Component
     {
         public Rigidbody(IntPtr pointer) : base(pointer) { }
         public Rigidbody() { }
-        public Vector3 velocity { get; set; }
     }
 
 
@@ -247,8 +191,6 @@ namespace UnityEngine
         public Joint() { }
     }
 
-    public partial class CharacterJoint : Joint { public CharacterJoint(IntPtr pointer) : base(pointer) { } public CharacterJoint() { } }
-
     public partial class Collider2D : Behaviour { public Collider2D(IntPtr pointer) : base(pointer) { } public Collider2D() { } }
     public partial class CircleCollider2D : Collider2D { public CircleCollider2D(IntPtr pointer) : base(pointer) { } public CircleCollider2D() { } }
 
@@ -256,28 +198,16 @@ namespace UnityEngine
     {
         public Collision(IntPtr pointer) : base(pointer) { }
         public Collision() { }
-        public GameObject gameObject { get; set; }
-        public Collider collider { get; set; }
-        public Transform transform => gameObject?.transform;
     }
 
     public partial class ControllerColliderHit : Il2CppSystem.Object
     {
         public ControllerColliderHit(IntPtr pointer) : base(pointer) { }
         public ControllerColliderHit() { }
-        public GameObject gameObject { get; set; }
-        public Collider collider { get; set; }
     }
 
     public partial class OcclusionPortal : Component { public OcclusionPortal(IntPtr pointer) : base(pointer) { } public OcclusionPortal() { } }
     public partial class AudioReverbZone : Behaviour { public AudioReverbZone(IntPtr pointer) : base(pointer) { } public AudioReverbZone() { } }
-
-    public partial struct Ray
-    {
-        public Vector3 origin { get; set; }
-        public Vector3 direction { get; set; }
-        public Ray(Vector3 origin, Vector3 direction) { this.origin = origin; this.direction = direction.normalized; }
-    }
 
     public partial struct RaycastHit
     {
@@ -285,7 +215,6 @@ namespace UnityEngine
         public Vector3 normal { get; set; }
         public float distance { get; set; }
         public Collider collider { get; set; }
-        public Transform transform => collider?.transform;
     }
 
     public static partial class Physics
@@ -300,15 +229,6 @@ namespace UnityEngine
             hitInfo = NextHits.Dequeue();
             return hitInfo.distance <= maxDistance;
         }
-
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance) =>
-            Raycast(origin, direction, out hitInfo, maxDistance, ~0);
-
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask) =>
-            Raycast(ray.origin, ray.direction, out hitInfo, maxDistance, layerMask);
-
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) =>
-            Raycast(ray.origin, ray.direction, out hitInfo, maxDistance, ~0);
     }
 
     public static class RenderSettings
@@ -336,15 +256,8 @@ namespace UnityEngine
         }
 
         public static Object Load(string path) => assets.TryGetValue(path, out Object o) ? o : null;
-        public static T Load<T>(string path) where T : Object => Load(path) as T;
         public static T[] FindObjectsOfTypeAll<T>() where T : Object =>
             loaded.OfType<T>().Concat(EngineHost.AllComponents(true).OfType<T>()).Distinct().ToArray();
-    }
-
-    public static class Screen
-    {
-        public static int width { get; set; } = 1920;
-        public static int height { get; set; } = 1080;
     }
 
     public abstract partial class PropertyAttribute : Attribute
@@ -364,10 +277,7 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Field)] public sealed class TooltipAttribute : Attribute { public TooltipAttribute(string tooltip) { } }
     [AttributeUsage(AttributeTargets.Field)] public sealed class RangeAttribute : Attribute { public RangeAttribute(float min, float max) { } }
     [AttributeUsage(AttributeTargets.Field)] public sealed class SpaceAttribute : Attribute { public SpaceAttribute(float height) { } }
-    [AttributeUsage(AttributeTargets.Field)] public sealed class TextAreaAttribute : Attribute { public TextAreaAttribute() { } public TextAreaAttribute(int min, int max) { } }
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)] public sealed class RequireComponent : Attribute { public RequireComponent(Type type) { } }
-    [AttributeUsage(AttributeTargets.Class)] public sealed class CreateAssetMenuAttribute : Attribute { public string fileName { get; set; } public string menuName { get; set; } }
-    [AttributeUsage(AttributeTargets.Class)] public sealed class DisallowMultipleComponent : Attribute { }
 
     public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
     public enum FontStyle { Normal, Bold, Italic, BoldAndItalic }
@@ -378,6 +288,5 @@ namespace UnityEngine
     {
         public static bool anyKeyDown => EngineHost.AnyKeyPressedThisFrame;
         public static Vector2 mouseScrollDelta { get; set; }
-        public static bool GetMouseButton(int button) => EngineHost.IsKeyHeld("mouse" + button);
     }
 }

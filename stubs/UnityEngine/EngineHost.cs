@@ -373,8 +373,6 @@ namespace UnityEngine
         internal static void InvokeRepeating(MonoBehaviour target, string method, float time, float rate) =>
             invocations.Add(new Invocation { target = target, method = method, next = Time.time + time, period = rate });
 
-        internal static void CancelInvoke(MonoBehaviour target) => invocations.RemoveAll(i => i.target == target);
-
         // Input -------------------------------------------------------------------------------------
 
         /// <summary>Holds a key down from the next frame on (names as the Input System's keys: "w", "leftShift", "b", "space", ...).</summary>

@@ -41,8 +41,6 @@ namespace UnityEngine.AI
     {
         public NavMeshAgent(IntPtr pointer) : base(pointer) { }
         public NavMeshAgent() { }
-        public float speed { get; set; } = 3.5f;
-        public Vector3 destination { get; set; }
     }
 
     public partial class NavMeshPath : Il2CppSystem.Object
@@ -62,12 +60,6 @@ namespace UnityEngine.Audio
         readonly Dictionary<string, float> values = new();
         public bool SetFloat(string name, float value) { values[name] = value; return true; }
         public bool GetFloat(string name, out float value) => values.TryGetValue(name, out value);
-    }
-
-    public partial class AudioMixerGroup : Object
-    {
-        public AudioMixerGroup(IntPtr pointer) : base(pointer) { }
-        public AudioMixerGroup() { }
     }
 }
 
@@ -97,7 +89,6 @@ namespace UnityEngine.Playables
     }
 }
 
-namespace UnityEngine.Scripting { [AttributeUsage(AttributeTargets.All)] public sealed class PreserveAttribute : Attribute { } }
 namespace UnityEngine.Scripting.APIUpdating { internal static class Namespace { } }
 namespace UnityEngine.Timeline { internal static class Namespace { } }
 namespace UnityEngine.PlayerLoop { internal static class Namespace { } }

@@ -33,20 +33,12 @@ namespace UnityEngine
         public override int GetHashCode() => base.GetHashCode();
 
         public static void Destroy(Object obj) => EngineHost.Destroy(obj, false);
-        public static void Destroy(Object obj, float t) => EngineHost.Destroy(obj, false, t);
         public static void DestroyImmediate(Object obj) => EngineHost.Destroy(obj, true);
 
         public static T Instantiate<T>(T original) where T : Object => EngineHost.Instantiate(original, null, null);
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object =>
             EngineHost.Instantiate(original, position, rotation);
-
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
-        {
-            T copy = EngineHost.Instantiate(original, null, null);
-            (copy as GameObject)?.transform.SetParent(parent, false);
-            return copy;
-        }
 
         public static T FindObjectOfType<T>() where T : Object =>
             EngineHost.AllComponents(false).OfType<T>().FirstOrDefault();
@@ -69,7 +61,6 @@ namespace UnityEngine
         }
 
         public Transform transform => (Transform)components[0];
-        public GameObject gameObject => this;
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }
         public bool activeSelf => activeSelfFlag;
@@ -97,12 +88,7 @@ namespace UnityEngine
 
         public T GetComponent<T>() => components.Where(c => !c.destroyed).OfType<T>().FirstOrDefault();
         public Component GetComponent(Type type) => components.FirstOrDefault(c => !c.destroyed && type.IsInstanceOfType(c));
-        public T GetComponentInChildren<T>(bool includeInactive = false) => transform.GetComponentInChildren<T>(includeInactive);
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => transform.GetComponentsInChildren<T>(includeInactive);
-        public T GetComponentInParent<T>() => transform.GetComponentInParent<T>();
         public bool TryGetComponent<T>(out T component) => (component = GetComponent<T>()) != null;
-
-        public bool CompareTag(string other) => tag == other;
 
         public static GameObject Find(string name) =>
             EngineHost.AllObjects().FirstOrDefault(g => g.activeInHierarchy && g.name == name);
@@ -118,12 +104,9 @@ namespace UnityEngine
 
         public GameObject gameObject { get; internal set; }
         public Transform transform => gameObject?.transform;
-        public string tag { get => gameObject.tag; set => gameObject.tag = value; }
 
         public T GetComponent<T>() => gameObject.GetComponent<T>();
-        public Component GetComponent(Type type) => gameObject.GetComponent(type);
         public bool TryGetComponent<T>(out T component) => gameObject.TryGetComponent(out component);
-        public bool CompareTag(string other) => gameObject.tag == other;
 
         public T GetComponentInChildren<T>(bool includeInactive = false) =>
             GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
@@ -182,10 +165,7 @@ namespace UnityEngine
         public MonoBehaviour() { }
 
         public Coroutine StartCoroutine(System.Collections.IEnumerator routine) => EngineHost.StartCoroutine(this, routine);
-        public void StopCoroutine(Coroutine routine) => EngineHost.StopCoroutine(routine);
         public void InvokeRepeating(string methodName, float time, float repeatRate) => EngineHost.InvokeRepeating(this, methodName, time, repeatRate);
-        public void Invoke(string methodName, float time) => EngineHost.InvokeRepeating(this, methodName, time, -1);
-        public void CancelInvoke() => EngineHost.CancelInvoke(this);
     }
 
     public partial class ScriptableObject : Object
@@ -234,11 +214,8 @@ namespace UnityEngine
             set => localRotation = parentTransform is null ? value : Quaternion.Inverse(parentTransform.rotation) * value;
         }
 
-        public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
         public Vector3 forward => rotation * Vector3.forward;
         public Vector3 right => rotation * Vector3.right;
-        public Vector3 up => rotation * Vector3.up;
-        public Transform root => parentTransform is null ? this : parentTransform.root;
 
         public void SetParent(Transform newParent) => SetParent(newParent, true);
 

@@ -31,11 +31,6 @@ namespace UnityEngine.Events
     {
         public UnityEvent(IntPtr pointer) : base(pointer) { }
         public UnityEvent() { }
-
-        readonly List<UnityAction<T0>> listeners = new();
-        public void AddListener(UnityAction<T0> call) => listeners.Add(call);
-        public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
-        public void Invoke(T0 arg0) { foreach (UnityAction<T0> a in listeners.ToArray()) a(arg0); }
     }
 }
 
@@ -68,15 +63,10 @@ namespace UnityEngine.EventSystems
     {
         public PointerEventData(IntPtr pointer) : base(pointer) { }
         public PointerEventData() { }
-        public Vector2 position { get; set; }
     }
 
     public interface IEventSystemHandler { }
     public interface IScrollHandler : IEventSystemHandler { void OnScroll(PointerEventData eventData); }
-    public interface IPointerClickHandler : IEventSystemHandler { void OnPointerClick(PointerEventData eventData); }
-    public interface IPointerEnterHandler : IEventSystemHandler { void OnPointerEnter(PointerEventData eventData); }
-    public interface IPointerExitHandler : IEventSystemHandler { void OnPointerExit(PointerEventData eventData); }
-    public interface ISelectHandler : IEventSystemHandler { void OnSelect(BaseEventData eventData); }
 }
 
 namespace UnityEngine.UI
@@ -93,20 +83,6 @@ namespace UnityEngine.UI
         public Image(IntPtr pointer) : base(pointer) { }
         public Image() { }
         public Sprite sprite { get; set; }
-    }
-
-    public partial class RawImage : Graphic
-    {
-        public RawImage(IntPtr pointer) : base(pointer) { }
-        public RawImage() { }
-        public Texture texture { get; set; }
-    }
-
-    public partial class Text : Graphic
-    {
-        public Text(IntPtr pointer) : base(pointer) { }
-        public Text() { }
-        public string text { get; set; } = "";
     }
 
     public partial class Selectable : UIBehaviour
@@ -126,14 +102,6 @@ namespace UnityEngine.UI
         public Events.UnityEvent onClick { get; set; } = new Events.UnityEvent();
     }
 
-    public partial class Toggle : Selectable
-    {
-        public Toggle(IntPtr pointer) : base(pointer) { }
-        public Toggle() { }
-        public bool isOn { get; set; }
-        public Events.UnityEvent<bool> onValueChanged { get; set; } = new Events.UnityEvent<bool>();
-    }
-
     public partial class Slider : Selectable
     {
         public Slider(IntPtr pointer) : base(pointer) { }
@@ -142,7 +110,6 @@ namespace UnityEngine.UI
         public float maxValue { get; set; } = 1f;
         float current;
         public float value { get => current; set => current = Mathf.Clamp(value, minValue, maxValue); }
-        public Events.UnityEvent<float> onValueChanged { get; set; } = new Events.UnityEvent<float>();
     }
 
     public partial class Scrollbar : Selectable
@@ -158,7 +125,6 @@ namespace UnityEngine.UI
         public ScrollRect(IntPtr pointer) : base(pointer) { }
         public ScrollRect() { }
 
-        public RectTransform content { get; set; }
         public bool IsDragging { get; private set; }
         public virtual void OnBeginDrag(PointerEventData eventData) => IsDragging = true;
         public virtual void OnDrag(PointerEventData eventData) { }
@@ -198,11 +164,5 @@ namespace TMPro
     {
         public TextMeshProUGUI(IntPtr pointer) : base(pointer) { }
         public TextMeshProUGUI() { }
-    }
-
-    public partial class TextMeshPro : TMP_Text
-    {
-        public TextMeshPro(IntPtr pointer) : base(pointer) { }
-        public TextMeshPro() { }
     }
 }
