@@ -125,10 +125,9 @@ namespace UnityEngine.UI
         public ScrollRect(IntPtr pointer) : base(pointer) { }
         public ScrollRect() { }
 
-        public bool IsDragging { get; private set; }
-        public virtual void OnBeginDrag(PointerEventData eventData) => IsDragging = true;
+        public virtual void OnBeginDrag(PointerEventData eventData) { }
         public virtual void OnDrag(PointerEventData eventData) { }
-        public virtual void OnEndDrag(PointerEventData eventData) => IsDragging = false;
+        public virtual void OnEndDrag(PointerEventData eventData) { }
     }
 }
 
