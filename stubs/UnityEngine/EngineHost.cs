@@ -16,7 +16,7 @@ namespace UnityEngine
         static readonly HashSet<Component> started = new();
         static readonly HashSet<Component> enabledSent = new();
         static readonly List<Coroutine> coroutines = new();
-        static readonly List<(Object obj, float at)> pendingDestroy = new();
+        static readonly List<Object> pendingDestroy = new();
         static readonly List<Invocation> invocations = new();
         static readonly Dictionary<(Type, string, int), MethodInfo> messageCache = new();
         static readonly HashSet<string> held = new();
@@ -171,12 +171,12 @@ namespace UnityEngine
 
         // Destroy and Instantiate -------------------------------------------------------------------
 
-        internal static void Destroy(Object obj, bool now, float delay = 0)
+        internal static void Destroy(Object obj, bool now)
         {
             if (obj is null || obj.destroyed) return;
             if (!now)
             {
-                pendingDestroy.Add((obj, Time.time + delay));
+                pendingDestroy.Add(obj);
                 return;
             }
             if (obj is GameObject go)
@@ -477,8 +477,7 @@ namespace UnityEngine
             {
                 if (Time.time + 1e-5f < inv.next || !Runs(inv.target)) continue;
                 Send(inv.target, inv.method);
-                if (inv.period < 0) invocations.Remove(inv);
-                else inv.next += Math.Max(inv.period, 1e-4f);
+                inv.next += Math.Max(inv.period, 1e-4f);
             }
             foreach (Coroutine co in coroutines.ToList())
                 if (co.owner is null || !co.owner.destroyed && co.owner.gameObject.activeInHierarchy)
@@ -490,10 +489,10 @@ namespace UnityEngine
                 if (Runs(c) && started.Contains(c))
                     Send(c, "LateUpdate");
 
-            foreach (var pending in pendingDestroy.Where(p => Time.time + 1e-5f >= p.at).ToList())
+            foreach (Object pending in pendingDestroy.ToList())
             {
                 pendingDestroy.Remove(pending);
-                Destroy(pending.obj, true);
+                Destroy(pending, true);
             }
             ProgressLoad();
         }
