@@ -135,17 +135,16 @@ static class EnemiesJobs
         knifeObject.SetActive(true);
         Say($"knife shown: ammo text \"{knife.ammoText.text}\"");
 
-        int reads = Calls("get_Shoot_Public_get_InputAction_0");
+        Physics.NextHits.Enqueue(new RaycastHit { collider = enemyCollider, distance = 1.5f, point = Vector3.one, normal = Vector3.up });
+        EngineHost.PressKey("leftButton");
         EngineHost.RunFrames(40);
-        Say($"item list open: the attack input is not read ({Calls("get_Shoot_Public_get_InputAction_0") - reads} reads)");
+        Say($"left button held, item list open: no slash (enemy health {enemy.enemyHealth})");
         knife.itemList.isOpened = false;
         EngineHost.RunFrame();
-        Say($"item list closed, cooldown over: the attack input is read through the host ({Calls("get_Shoot_Public_get_InputAction_0") - reads} read(s) of INPUT.Player.Shoot; the host answers null: the exception above)");
+        Say($"item list closed, cooldown over: the left button slashes an enemy 1.5 m away: health 100 -> {enemy.enemyHealth}, blood {Count("Blood(Clone)")}, sound {knife.audioSource.Played.LastOrDefault()?.name}");
+        EngineHost.ReleaseKey("leftButton");
         knifeObject.SetActive(false);
 
-        Physics.NextHits.Enqueue(new RaycastHit { collider = enemyCollider, distance = 1.5f, point = Vector3.one, normal = Vector3.up });
-        EngineHost.Send(knife, "Slash");
-        Say($"Slash at an enemy 1.5 m away: health 100 -> {enemy.enemyHealth}, blood {Count("Blood(Clone)")}, sound {knife.audioSource.Played.LastOrDefault()?.name}");
         Physics.NextHits.Enqueue(new RaycastHit { collider = wall, distance = 1f, normal = Vector3.forward });
         EngineHost.Send(knife, "Slash");
         Say($"Slash at a wall: sparks {Count("Spark(Clone)")}");

@@ -67,7 +67,6 @@ public class EnemiesTests
 
     static Knife Knife()
     {
-        new GameObject("Input System").AddComponent<InputManager>();
         new GameObject("Pause Menu").AddComponent<PauseMenu>();
         GameObject go = Inactive("Knife");
         Knife knife = go.AddComponent<Knife>();
@@ -177,20 +176,19 @@ public class EnemiesTests
     }
 
     [Fact]
-    public void Job10_KnifeReadsItsInputOnlyWhenFreeAndSlashDamagesWhatItsRayHits()
+    public void Job10_KnifeSlashesOnTheLeftButtonAndDamagesWhatItsRayHits()
     {
         EngineHost.Reset();
         Knife knife = Knife();
         Assert.Equal("INF", knife.ammoText.text);
-        int before = Calls("get_Shoot_Public_get_InputAction_0");
-        EngineHost.RunFrame();
-        Assert.True(Calls("get_Shoot_Public_get_InputAction_0") > before);
-        knife.gameObject.SetActive(false);
-
         Tentacle enemy = Tentacle(100, null);
         Collider body = enemy.gameObject.AddComponent<SphereCollider>();
         Physics.NextHits.Enqueue(Hit(body, 1.5f));
-        EngineHost.Send(knife, "Slash");
+        EngineHost.RunFrame();
+        Assert.Equal(100, enemy.enemyHealth);
+
+        EngineHost.PressKey("leftButton");
+        EngineHost.RunFrame();
         Assert.Equal(65, enemy.enemyHealth);
         Assert.Equal(1, Count("Blood(Clone)"));
         Assert.Equal("flesh", knife.audioSource.Played.Last().name);
@@ -199,15 +197,15 @@ public class EnemiesTests
     [Theory]
     [InlineData(true, false)]
     [InlineData(false, true)]
-    public void KnifeDoesNotReadItsAttackWhilePausedOrTheItemListIsOpen(bool paused, bool listOpen)
+    public void KnifeDoesNotSlashWhilePausedOrTheItemListIsOpen(bool paused, bool listOpen)
     {
         EngineHost.Reset();
         Knife knife = Knife();
         UnityEngine.Object.FindObjectOfType<PauseMenu>().isGamePaused = paused;
         knife.itemList.isOpened = listOpen;
-        int before = Calls("get_Shoot_Public_get_InputAction_0");
+        EngineHost.PressKey("leftButton");
         EngineHost.RunFrames(40);
-        Assert.Equal(before, Calls("get_Shoot_Public_get_InputAction_0"));
+        Assert.Empty(knife.audioSource.Played);
     }
 
     [Fact]

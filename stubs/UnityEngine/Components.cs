@@ -288,5 +288,6 @@ namespace UnityEngine
     {
         public static bool anyKeyDown => EngineHost.AnyKeyPressedThisFrame;
         public static Vector2 mouseScrollDelta { get; set; }
+        public static bool GetMouseButton(int button) => EngineHost.IsKeyHeld(new[] { "leftButton", "rightButton", "middleButton" }[button]);
     }
 }

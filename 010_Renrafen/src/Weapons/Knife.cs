@@ -1,5 +1,4 @@
 using Renrafen.Enemy;
-using Renrafen.Input;
 using Renrafen.Player;
 using Renrafen.UI;
 using Renrafen.UI.Items;
@@ -60,7 +59,7 @@ public class Knife : MonoBehaviour
         timeBetweenAttacks += Time.deltaTime;
         if (timeBetweenAttacks >= 2) timeBetweenAttacks = 2;
 
-        if (timeBetweenAttacks >= defaultTimeBetweenAttacks && !FindObjectOfType<PauseMenu>().isGamePaused && !itemList.isOpened && InputManager.INPUT.Player.Shoot.IsPressed())
+        if (UnityEngine.Input.GetMouseButton(0) && timeBetweenAttacks >= defaultTimeBetweenAttacks && !FindObjectOfType<PauseMenu>().isGamePaused && !itemList.isOpened)
         {
             animator.Play("Slash0" + UnityEngine.Random.Range(1, 5), 0, 0f);
             Slash();
@@ -68,7 +67,7 @@ public class Knife : MonoBehaviour
             timeBetweenAttacks = 0;
         }
 
-        if (timeBetweenAttacks >= 0 && !FindObjectOfType<PauseMenu>().isGamePaused && !itemList.isOpened && InputManager.INPUT.Player.Shoot.IsPressed())
+        if (UnityEngine.Input.GetMouseButton(0) && timeBetweenAttacks >= 0 && !FindObjectOfType<PauseMenu>().isGamePaused && !itemList.isOpened)
         {
             if (canDoubleSlash)
             {
