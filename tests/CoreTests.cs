@@ -152,11 +152,19 @@ public class CoreTests
     }
 
     // Job 14
-    [Fact]
-    public void SplineRoad_builds_a_road_of_its_width_along_its_spline_when_the_spline_changes()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void SplineRoad_builds_a_road_of_its_width_along_its_spline_when_the_spline_changes(bool meshOnChild)
     {
         var road = new GameObject("Road");
-        road.AddComponent<MeshFilter>();
+        var meshObject = road;
+        if (meshOnChild)
+        {
+            meshObject = new GameObject("Road Mesh");
+            meshObject.transform.SetParent(road.transform);
+        }
+        meshObject.AddComponent<MeshFilter>();
         var container = road.AddComponent<SplineContainer>();
         var roadScript = road.AddComponent<SplineRoad>();
         roadScript.roadResolution = 5;
@@ -164,7 +172,7 @@ public class CoreTests
 
         container.Spline.Add(new BezierKnot(new float3(0, 0, 0)));
         container.Spline.Add(new BezierKnot(new float3(0, 0, 8)));
-        Mesh mesh = road.GetComponent<MeshFilter>().mesh;
+        Mesh mesh = meshObject.GetComponent<MeshFilter>().mesh;
 
         Assert.Equal(10, mesh.vertexCount);
         Assert.Equal(24, mesh.triangles.Length);
@@ -179,7 +187,7 @@ public class CoreTests
 
         road.SetActive(false);
         container.Spline.Add(new BezierKnot(new float3(0, 0, 16)));
-        Assert.Equal(2f * 4, road.GetComponent<MeshFilter>().mesh.vertices[8].z, 3);
+        Assert.Equal(2f * 4, meshObject.GetComponent<MeshFilter>().mesh.vertices[8].z, 3);
     }
 
     [Fact]

@@ -53,7 +53,7 @@ namespace Renrafen.Utilities.Components.Splines
         public void BuildMesh()
         {
             // Clearing first keeps old triangle indices from pointing past a shorter vertex list.
-            base.GetComponent<MeshFilter>().mesh.Clear();
+            this.meshFilter.mesh.Clear();
             List<Vector3> verts = new();
             List<Vector2> uvs = new();
             List<int> tris = new();
@@ -91,13 +91,13 @@ namespace Renrafen.Utilities.Components.Splines
                 tris.Add(j * 2 + 3);
             }
 
-            Mesh mesh = base.GetComponent<MeshFilter>().mesh;
+            Mesh mesh = this.meshFilter.mesh;
 
             mesh.SetVertices(verts);
-            base.GetComponent<MeshFilter>().mesh.SetUVs(0, uvs);
-            base.GetComponent<MeshFilter>().mesh.SetTriangles(tris.ToArray(), 0);
-            base.GetComponent<MeshFilter>().mesh.RecalculateNormals();
-            base.GetComponent<MeshFilter>().mesh.RecalculateBounds();
+            mesh.SetUVs(0, uvs);
+            mesh.SetTriangles(tris.ToArray(), 0);
+            mesh.RecalculateNormals();
+            mesh.RecalculateBounds();
         }
 
         private void GetVerts()
