@@ -142,6 +142,13 @@ public class PlayerTests
         Object.Destroy(photo.gameObject);
         EngineHost.RunFrame();
         Assert.True(canvas.activeSelf && flashlight.activeSelf && look.enabled);
+
+        look.enabled = false;
+        photo = Photo(canvas, flashlight, look);
+        photo.flashlight = null;
+        Object.Destroy(photo.gameObject);
+        EngineHost.RunFrame();
+        Assert.True(look.enabled);
     }
 
     [Theory]

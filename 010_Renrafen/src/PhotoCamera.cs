@@ -35,8 +35,14 @@ namespace Renrafen
                 gameCanvas.SetActive(true); // stops canvas being disabled after player gets out of photocamera
             }
             
-            flashlight.SetActive(true);
-            playerLook.enabled = true;
+            if (flashlight != null)
+            {
+                flashlight.SetActive(true);
+            }
+            if (playerLook != null)
+            {
+                playerLook.enabled = true;
+            }
         }
         void Move()
         {
