@@ -11,7 +11,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_AC643518988EDE5FDDA2AC0F770295D4421A48A48F6F913D6BF17BEA2008DDCA;
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=2761")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2761)]
     public struct ValueTypeNPrivateSealed0
     {
         static ValueTypeNPrivateSealed0()
@@ -21,7 +21,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3250")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 3250)]
     public struct ValueTypeNPrivateSealed1
     {
         static ValueTypeNPrivateSealed1()

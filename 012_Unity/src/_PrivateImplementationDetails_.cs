@@ -103,7 +103,7 @@ public sealed class _PrivateImplementationDetails_ : Object
     private static readonly nint NativeFieldInfoPtr_C5B28C80EA34FC8C647295EC0A815646F13B80B8FBE1723F5E30BF59E27938D0;
 
     // Nested type: <PrivateImplementationDetails>/__StaticArrayInitTypeSize=16
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 16)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=16")]
     public struct ValueTypeNPrivateSealed0 
     {
@@ -114,7 +114,7 @@ public sealed class _PrivateImplementationDetails_ : Object
     }
 
     // Nested type: <PrivateImplementationDetails>/__StaticArrayInitTypeSize=19
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 19)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=19")]
     public struct ValueTypeNPrivateSealed1 
     {
@@ -125,7 +125,7 @@ public sealed class _PrivateImplementationDetails_ : Object
     }
 
     // Nested type: <PrivateImplementationDetails>/__StaticArrayInitTypeSize=64
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 64)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=64")]
     public struct ValueTypeNPrivateSealed2 
     {
@@ -136,7 +136,7 @@ public sealed class _PrivateImplementationDetails_ : Object
     }
 
     // Nested type: <PrivateImplementationDetails>/__StaticArrayInitTypeSize=132
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 132)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=132")]
     public struct ValueTypeNPrivateSealed3 
     {
@@ -147,7 +147,7 @@ public sealed class _PrivateImplementationDetails_ : Object
     }
 
     // Nested type: <PrivateImplementationDetails>/__StaticArrayInitTypeSize=192
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 192)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=192")]
     public struct ValueTypeNPrivateSealed4 
     {
@@ -158,7 +158,7 @@ public sealed class _PrivateImplementationDetails_ : Object
     }
 
     // Nested type: <PrivateImplementationDetails>/__StaticArrayInitTypeSize=6289
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 6289)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=6289")]
     public struct ValueTypeNPrivateSealed5 
     {
@@ -169,7 +169,7 @@ public sealed class _PrivateImplementationDetails_ : Object
     }
 
     // Nested type: <PrivateImplementationDetails>/__StaticArrayInitTypeSize=13958
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 13958)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=13958")]
     public struct ValueTypeNPrivateSealed6 
     {
