@@ -84,7 +84,7 @@ public class CoreTests
         Assert.Equal(controller, InputManager.IS_CONTROLLER_ACTIVE);
     }
 
-    // Job 15: the game's own proxies (002, 001) and the third-party ones (004, 012, 017)
+    // Job 15: the game's own proxies (Renrafen.Input, Renrafen.Data) and the third-party ones (EditorAttributes, Unity.Collections, FMODUnity)
     [Fact]
     public void Proxies_keep_what_is_written_through_them()
     {

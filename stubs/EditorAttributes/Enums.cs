@@ -1,4 +1,4 @@
-// Stand-in for the enums of the EditorAttributes assembly that no file of 004_EditorAttributes holds:
+// Stand-in for the enums of the EditorAttributes assembly that no file of the EditorAttributes/ folder holds:
 // StringInputMode, MessageMode, GUIColor, ConditionResult, CaseType, TimeFormat, ConvertTo.
 // The proxies read them through pointers as the native int-sized enums; the code names no member.
 namespace EditorAttributes

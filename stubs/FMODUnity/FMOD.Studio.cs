@@ -1,4 +1,4 @@
-// Stand-in for the FMOD.Studio types of the FMODUnity assembly that no file of 017_FMOD holds: the enums
+// Stand-in for the FMOD.Studio types of the FMODUnity assembly that no file of the FMODUnity/ folder holds: the enums
 // PARAMETER_TYPE, PARAMETER_FLAGS, EVENT_CALLBACK_TYPE, USER_PROPERTY_TYPE, SYSTEM_CALLBACK_TYPE (the studio
 // system's, named by FMOD.Studio.SYSTEM_CALLBACK) and the structs TIMELINE_BEAT_PROPERTIES and
 // Union_IntBoolFloatString. The code names no member of them; the enums are int-sized, as the explicit layouts

@@ -1,4 +1,4 @@
-// Stand-in for the FMOD types of the FMODUnity assembly that no file of 017_FMOD holds: the enums RESULT,
+// Stand-in for the FMOD types of the FMODUnity assembly that no file of the FMODUnity/ folder holds: the enums RESULT,
 // MEMORY_TYPE, SYSTEM_CALLBACK_TYPE, TIMEUNIT, PLUGINTYPE, TAGTYPE, TAGDATATYPE and the structs StringWrapper
 // and DSP_PARAMETER_FLOAT_MAPPING_PIECEWISE_LINEAR. The code names no member of them; the enums are int-sized
 // as the proxies read them through pointers, and StringWrapper fits the 8 bytes the explicit layouts give it.

@@ -1,6 +1,6 @@
-// Stand-in for the FMODUnity types that no file of 017_FMOD holds: the enums ThreadAffinity, ThreadType and
+// Stand-in for the FMODUnity types that no file of the FMODUnity/ folder holds: the enums ThreadAffinity, ThreadType and
 // CodecType (int-sized, read through pointers by ThreadAffinityGroup and CodecChannelCount; no member is named)
-// and StudioEventEmitter, the MonoBehaviour that GameManager (010) stores and reads back through the object pool.
+// and StudioEventEmitter, the MonoBehaviour that GameManager (Assembly-CSharp) stores and reads back through the object pool.
 using System;
 using UnityEngine;
 
