@@ -158,13 +158,7 @@ public class CoreTests
     public void SplineRoad_builds_a_road_of_its_width_along_its_spline_when_the_spline_changes(bool meshOnChild)
     {
         var road = new GameObject("Road");
-        var meshObject = road;
-        if (meshOnChild)
-        {
-            meshObject = new GameObject("Road Mesh");
-            meshObject.transform.SetParent(road.transform);
-        }
-        meshObject.AddComponent<MeshFilter>();
+        MeshFilter filter = meshOnChild ? Child<MeshFilter>(road, "Road Mesh") : road.AddComponent<MeshFilter>();
         var container = road.AddComponent<SplineContainer>();
         var roadScript = road.AddComponent<SplineRoad>();
         roadScript.roadResolution = 5;
@@ -172,7 +166,7 @@ public class CoreTests
 
         container.Spline.Add(new BezierKnot(new float3(0, 0, 0)));
         container.Spline.Add(new BezierKnot(new float3(0, 0, 8)));
-        Mesh mesh = meshObject.GetComponent<MeshFilter>().mesh;
+        Mesh mesh = filter.mesh;
 
         Assert.Equal(10, mesh.vertexCount);
         Assert.Equal(24, mesh.triangles.Length);
@@ -187,7 +181,7 @@ public class CoreTests
 
         road.SetActive(false);
         container.Spline.Add(new BezierKnot(new float3(0, 0, 16)));
-        Assert.Equal(2f * 4, meshObject.GetComponent<MeshFilter>().mesh.vertices[8].z, 3);
+        Assert.Equal(2f * 4, filter.mesh.vertices[8].z, 3);
     }
 
     [Fact]
